@@ -1,0 +1,250 @@
+namespace CaptureFileManager
+{
+    public partial class Form1
+    {
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            this.fetchCaptureFileListBox = new System.Windows.Forms.ListBox();
+            this.fileListBox = new System.Windows.Forms.ListBox();
+            this.copybtn = new System.Windows.Forms.Button();
+            this.Deletebutton = new System.Windows.Forms.Button();
+            this.Pastebtn = new System.Windows.Forms.Button();
+            this.rename = new System.Windows.Forms.Button();
+            this.fileName = new System.Windows.Forms.TextBox();
+            this.selectintxt = new System.Windows.Forms.Label();
+            this.txtName = new System.Windows.Forms.TextBox();
+            this.labl1 = new System.Windows.Forms.Label();
+            this.lCapture_files = new System.Windows.Forms.GroupBox();
+            this.lArchive_files = new System.Windows.Forms.GroupBox();
+            this.Viewbutton = new System.Windows.Forms.Button();
+            this.NoteonCapturfileconai = new System.Windows.Forms.Label();
+            this.lArchive_files.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // fileListBox
+            // 
+            this.fileListBox.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.fileListBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fileListBox.FormattingEnabled = true;
+            this.fileListBox.HorizontalScrollbar = true;            this.fileListBox.ItemHeight = 15;
+            this.fileListBox.Location = new System.Drawing.Point(36, 24);
+            this.fileListBox.Name = "fileListBox";
+            this.fileListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.fileListBox.Size = new System.Drawing.Size(215, 334);
+            this.fileListBox.TabIndex = 0;
+            // when item  is clicked or selected from backup file listbox
+            this.fileListBox.Click += new System.EventHandler(this.fileListBox_Click_1);
+            this.fileListBox.SelectedIndexChanged += new System.EventHandler(this.fileListBox_SelectedIndexChanged_1);
+            this.fileListBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fileListBox_KeyDown);
+            // when item  is clicked or right mouse pressed from backup file listbox
+            this.fileListBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fileListBox_MouseDown_1);
+
+            // 
+            // fetchCaptureFileListBox
+            // 
+            this.fetchCaptureFileListBox.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.fetchCaptureFileListBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fetchCaptureFileListBox.FormattingEnabled = true;
+            this.fetchCaptureFileListBox.HorizontalScrollbar = true;
+            this.fetchCaptureFileListBox.ItemHeight = 15;
+            this.fetchCaptureFileListBox.Location = new System.Drawing.Point(28, 82);
+            this.fetchCaptureFileListBox.Name = "fetchCaptureFileListBox";
+            this.fetchCaptureFileListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.fetchCaptureFileListBox.Size = new System.Drawing.Size(215, 334);
+            this.fetchCaptureFileListBox.TabIndex = 1;
+            // when item  is clicked or selected from capture file listbox
+            this.fetchCaptureFileListBox.Click += new System.EventHandler(this.fetchCaptureFileListBox_Click_1);
+            this.fetchCaptureFileListBox.SelectedIndexChanged += new System.EventHandler(this.fetchCaptureFileListBox_SelectedIndexChanged_1);
+            this.fetchCaptureFileListBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fetchCaptureFileListBox_KeyDown);
+            // when item  is clicked or right mouse pressed from capture file listbox
+            this.fetchCaptureFileListBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fetchCaptureFileListBox_MouseDown_1);
+
+            // 
+            // copybtn
+            // 
+            this.copybtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.copybtn.Location = new System.Drawing.Point(271, 266);
+            this.copybtn.Name = "copybtn";
+            this.copybtn.Size = new System.Drawing.Size(59, 34);
+            this.copybtn.TabIndex = 4;
+            // when COPY button is clicked 
+            this.copybtn.Text = global::CaptureFileManager.Properties.Resources.strMsgLessThan;
+            this.copybtn.UseVisualStyleBackColor = true;
+            this.copybtn.Click += new System.EventHandler(this.pastebtn_Click_1);
+            // 
+            // Deletebutton
+            // 
+            this.Deletebutton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Deletebutton.Location = new System.Drawing.Point(6, 369);
+            this.Deletebutton.Name = "Deletebutton";
+            this.Deletebutton.Size = new System.Drawing.Size(75, 23);
+            this.Deletebutton.TabIndex = 1;
+            // when DELETE button is clicked 
+            this.Deletebutton.Text = global::CaptureFileManager.Properties.Resources.strMsgDelete;
+            this.Deletebutton.UseVisualStyleBackColor = true;
+            this.Deletebutton.Visible = false;
+            this.Deletebutton.Click += new System.EventHandler(this.deletebutton_Click_1);
+            // 
+            // Pastebtn
+            // 
+            this.Pastebtn.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.Pastebtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Pastebtn.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.Pastebtn.Location = new System.Drawing.Point(271, 194);
+            this.Pastebtn.Name = "Pastebtn";
+            this.Pastebtn.Size = new System.Drawing.Size(59, 35);
+            this.Pastebtn.TabIndex = 2;
+            // when PASTE button is clicked 
+            this.Pastebtn.Text = global::CaptureFileManager.Properties.Resources.strMsgGreaterThan;
+            this.Pastebtn.UseVisualStyleBackColor = true;
+            this.Pastebtn.Click += new System.EventHandler(this.copybtn_Click_1);
+            // 
+            // rename
+            // 
+            this.rename.Location = new System.Drawing.Point(12, 473);
+            this.rename.Name = "rename";
+            this.rename.Size = new System.Drawing.Size(89, 23);
+            this.rename.TabIndex = 5;
+            // when RENAME button is clicked 
+            this.rename.Text = global::CaptureFileManager.Properties.Resources.strMsgReNameFileIntializeComponent;
+            this.rename.UseVisualStyleBackColor = true;
+            this.rename.Click += new System.EventHandler(this.renamelblname_Click_1);
+            // 
+            // fileName
+            // 
+            this.fileName.Location = new System.Drawing.Point(107, 473);
+            this.fileName.Name = "fileName";
+            this.fileName.Size = new System.Drawing.Size(167, 20);
+            this.fileName.TabIndex = 6;
+            // changing value of FILENAME control.
+            this.fileName.TextChanged += new System.EventHandler(this.fileName_TextChanged_1);
+            // when keydown event of FILENAME control happens.
+            this.fileName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fileName_KeyDown);
+            // when key is pressed FILENAME control.
+            this.fileName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.fileName_KeyPress_1);
+            this.fileName.Validated += new System.EventHandler(this.fileName_TextChanged_1);
+            // 
+            // selectintxt
+            // 
+            this.selectintxt.AutoSize = true;
+            this.selectintxt.Location = new System.Drawing.Point(25, 22);
+            this.selectintxt.Name = "selectintxt";
+            this.selectintxt.Size = new System.Drawing.Size(63, 13);
+            this.selectintxt.TabIndex = 0;
+            this.selectintxt.Text = global::CaptureFileManager.Properties.Resources.strMsgSearchFileIntializeComponent;
+            // 
+            // txtName
+            // 
+            this.txtName.Location = new System.Drawing.Point(85, 19);
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(100, 20);
+            this.txtName.TabIndex = 0;
+            this.txtName.TextChanged += new System.EventHandler(this.txtName_TextChanged);
+            this.txtName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtName_KeyDown);
+            // 
+            // labl1
+            // 
+            this.labl1.AutoSize = true;
+            this.labl1.ForeColor = System.Drawing.Color.FromArgb(192, 0, 0);
+            this.labl1.Location = new System.Drawing.Point(104, 499);
+            this.labl1.Name = "labl1";
+            this.labl1.Size = new System.Drawing.Size(0, 13);
+            this.labl1.TabIndex = 0;
+            // 
+            // lCapture_files
+            // 
+            this.lCapture_files.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lCapture_files.Location = new System.Drawing.Point(12, 58);
+            this.lCapture_files.Name = "lCapture_files";
+            this.lCapture_files.Size = new System.Drawing.Size(262, 397);
+            this.lCapture_files.TabIndex = 1;
+            this.lCapture_files.TabStop = false;
+            this.lCapture_files.Text = global::CaptureFileManager.Properties.Resources.strMsgCaptureFillesIntializeComponent;
+            // 
+            // lArchive_files
+            // 
+            this.lArchive_files.Controls.Add(this.Deletebutton);
+            this.lArchive_files.Controls.Add(this.fileListBox);
+            this.lArchive_files.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lArchive_files.Location = new System.Drawing.Point(327, 58);
+            this.lArchive_files.Name = "lArchive_files";
+            this.lArchive_files.Size = new System.Drawing.Size(286, 397);
+            this.lArchive_files.TabIndex = 3;
+            this.lArchive_files.TabStop = false;
+            this.lArchive_files.Text = global::CaptureFileManager.Properties.Resources.strMsgArchiveIntializeComponent;
+            // 
+            // reinitialisebtn
+            // 
+            this.Viewbutton.Location = new System.Drawing.Point(538, 472);
+            this.Viewbutton.Name = "reinitialisebtn";
+            this.Viewbutton.Size = new System.Drawing.Size(75, 23);
+            this.Viewbutton.TabIndex = 7;
+            // to reinitialise
+            this.Viewbutton.Text = global::CaptureFileManager.Properties.Resources.strMsgRefreshIntializeComponent;
+            this.Viewbutton.UseVisualStyleBackColor = true;
+            this.Viewbutton.Click += new System.EventHandler(this.reinitialisebtn_Click);
+            // 
+            // NoteonCapturfileconai
+            // 
+            this.NoteonCapturfileconai.AutoSize = true;
+            this.NoteonCapturfileconai.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.NoteonCapturfileconai.Location = new System.Drawing.Point(25, 512);
+            this.NoteonCapturfileconai.Name = "NoteonCapturfileconai";
+            this.NoteonCapturfileconai.Size = new System.Drawing.Size(0, 15);
+            this.NoteonCapturfileconai.TabIndex = 0;
+            // 
+            // Form1
+            // 
+            this.AllowDrop = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.BackColor = System.Drawing.SystemColors.Control;
+            this.ClientSize = new System.Drawing.Size(622, 552);
+            this.Controls.Add(this.NoteonCapturfileconai);
+            this.Controls.Add(this.Viewbutton);
+            this.Controls.Add(this.Pastebtn);
+            this.Controls.Add(this.fileName);
+            this.Controls.Add(this.labl1);
+            this.Controls.Add(this.rename);
+            this.Controls.Add(this.txtName);
+            this.Controls.Add(this.selectintxt);
+            this.Controls.Add(this.copybtn);
+            this.Controls.Add(this.fetchCaptureFileListBox);
+            this.Controls.Add(this.lCapture_files);
+            this.Controls.Add(this.lArchive_files);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.Name = "Form1";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = global::CaptureFileManager.Properties.Resources.strMsgCaptureFileManager;
+            this.Load += new System.EventHandler(this.lbFetchCaptureFile_Popup);
+            this.lArchive_files.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

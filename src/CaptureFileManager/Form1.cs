@@ -1,0 +1,936 @@
+namespace CaptureFileManager
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Windows.Forms;
+    using System.Xml;
+
+    using Microsoft.Win32;
+    using System.Configuration;
+
+    // Partial class for Primary User Interface
+    public partial class Form1 : Form
+    {
+        // Path or folder for Capture File
+        public string strRegPathForCaptureFile;
+
+        // Path or folder for Capture File Backup/Archive
+        public string strPathForCaptureFileBackup;
+
+        // Base folder read from the XML settings file, used for the backup/archive folder
+        private string strPathValue;
+        
+        // Context Menu to fileListBox control
+        private System.Windows.Forms.ToolStripItem caTooDelet;
+
+        // Flag to identify which list from CF and Archive is active
+        private FocusPane enFlagForBoxToBeActive;
+
+        // Instance of ContextMenuStrip control
+        private System.Windows.Forms.ContextMenuStrip lbFetchCaptureFile;
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.ListBox fetchCaptureFileListBox;
+        private System.Windows.Forms.ListBox fileListBox;
+        private System.Windows.Forms.Button Pastebtn;
+        private System.Windows.Forms.Button copybtn;
+        private System.Windows.Forms.Button Deletebutton;
+        private System.Windows.Forms.Button rename;
+        private System.Windows.Forms.TextBox txtName;
+        private System.Windows.Forms.Label selectintxt;
+        private System.Windows.Forms.TextBox fileName;
+        private System.Windows.Forms.Label labl1;
+        private System.Windows.Forms.GroupBox lCapture_files;
+        private System.Windows.Forms.GroupBox lArchive_files;
+        private Button Viewbutton;
+        private Label NoteonCapturfileconai;
+        public Form1()
+        {
+            // If the XML is never read, this stays empty, and LoadListBoxFromFilePath throws when
+            // DirectoryInfo gets an empty path.
+            strRegPathForCaptureFile = string.Empty;
+
+            // Context menu shared by the list boxes
+            lbFetchCaptureFile = new ContextMenuStrip();
+
+            // Function to intialize all components presented in User Interface (UI)
+            InitializeComponent();
+
+            // Must run before CreateCaptureFileBackupFolder, because that method builds the
+            // archive path from strPathValue set here.
+            readingXMLfile();
+
+            // Function which confirms folder is present for backup/archive
+            strPathForCaptureFileBackup = CreateCaptureFileBackupFolder();
+            // InitializeComponent must have run first, because fileListBox is created there.
+            caTooDelet = lbFetchCaptureFile.Items.Add(Properties.Resources.strMsgDelete);
+            // To enable right click functionality over Archive list
+            fileListBox.ContextMenuStrip = lbFetchCaptureFile;
+        }
+
+        #region Event handlers
+
+        private void fetchCaptureFileListBox_SelectedIndexChanged_1(object e, EventArgs o)
+        {
+            Deletebutton.Visible = false;
+            fileName.Enabled = true;
+            labl1.Visible = false;
+            // The flag is set before the empty-selection check, so the capture list counts as
+            // active even when nothing is selected.
+            enFlagForBoxToBeActive = FocusPane.FetchCaptureFile;
+
+            // To avoid -1 index out-of-range exception
+            if (fetchCaptureFileListBox.SelectedItems.Count <= 0) return;
+
+            string strCfSelItemName = fetchCaptureFileListBox.SelectedItem.ToString();
+
+            // To copy selected capture file item to text box control
+            fileName.Text = strCfSelItemName;
+        }
+
+        private void fileListBox_SelectedIndexChanged_1(object e, EventArgs o)
+        {
+            enFlagForBoxToBeActive = FocusPane.FileListBox;
+
+            // To avoid -1 index out-of-range exception
+            if (fileListBox.SelectedItems.Count <= 0) return;
+            Deletebutton.Visible = true;
+            string strAfSelItemName = fileListBox.SelectedItem.ToString();
+
+            // To copy selected backup/archive file item to text box control
+            fileName.Text = strAfSelItemName;
+        }
+
+        /// <summary>
+        /// Wired in the designer to Pastebtn's Click. It moves the selected capture files into the
+        /// archive folder, which is the opposite of what this method's name suggests.
+        /// </summary>
+        private void copybtn_Click_1(object e, EventArgs o)
+        {
+            if (fetchCaptureFileListBox.SelectedItems.Count > 0)
+            {
+                // Get path to source folder - Capture File directory
+                string strSrcPath = strRegPathForCaptureFile;
+
+                // Get path to destination folder - Archive directory
+                string strDestPath = strPathForCaptureFileBackup;
+
+                // select one file to be copy
+                string strSrcFlag = SingleMultipleFileCopy(strSrcPath, strDestPath, fetchCaptureFileListBox);
+                // The helper returns "0" when the user cancels an overwrite and "1" when a source
+                // file was missing, in which case both lists are reloaded from disk. It returns
+                // "2" when every selected item was processed, and only then are the list items
+                // moved. Any other value leaves the UI untouched.
+                if (strSrcFlag != "0")
+                {
+                    if (strSrcFlag != "1")
+                    {
+                        if (strSrcFlag != "2")
+                            return;
+                    }
+                    else
+                    {
+                        // A missing source file was reported. The lists are rebuilt from disk
+                        // instead of moving the entries.
+                        ReInitialiseComponent();
+                        return;
+                    }
+
+                    // Move selected CF list item to Archive list
+                    MoveListItem(fetchCaptureFileListBox, fileListBox);
+                }
+                fileName.Clear();
+                Deletebutton.Visible = false;
+            }
+            else
+            {
+                fileName.Clear();
+                MessageBox.Show(Properties.Resources.strMsgSelectFilefromCaptirefile, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// Method handling select task of control's list item from backup file to capture file list box and do copy of item and performing actual copy in UI.
+        /// </summary>
+        /// <param name="e"></param>
+        /// <param name="o"></param>
+        private void pastebtn_Click_1(object e, EventArgs o)
+        {
+            if (fileListBox.SelectedItems.Count > 0)
+            {
+                // Get path to Capture File directory
+                string strSrcPath = strRegPathForCaptureFile;
+
+                // Get path to Archive directory
+                string strDestPath = strPathForCaptureFileBackup;
+
+                // select one file to be copy
+                string strDestFlag = SingleMultipleFileCopy(strDestPath, strSrcPath, fileListBox);
+
+                if (strDestFlag != "0")
+                {
+                    if (strDestFlag != "1")
+                    {
+                        if (strDestFlag != "2")
+                            return;
+                    }
+                    else
+                    {
+                        // A missing source file was reported. Both lists are reloaded from disk
+                        // rather than patched.
+                        ReInitialiseComponent();
+                        return;
+                    }
+
+                    // Move selected Archive list item to CF list
+                    MoveListItem(fileListBox, fetchCaptureFileListBox);
+                }
+
+                fileName.Clear();
+                Deletebutton.Visible = false;
+            }
+            else
+            {
+                fileName.Clear();
+                MessageBox.Show(Properties.Resources.strMsgSelectFilefromArchive, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void deletebutton_Click_1(object e, EventArgs o)
+        {
+            deletemultiple();
+        }
+
+        /// <summary>
+        /// Method to delete list item from archive list box
+        /// </summary>
+        private void deletemultiple()
+        {
+            // Check what value for ListBox
+            if (fileListBox.SelectedItems.Count > 0)
+            {
+                // Get all selected items from fileListBox to a string[] array
+                string[] strSelect = new string[fileListBox.SelectedItems.Count];
+                for (int i = 0; i < fileListBox.SelectedItems.Count; i++)
+                    fileListBox.SelectedItems.CopyTo(strSelect, 0);
+
+                // Initialize string to create message pop-up
+                string strMsgDelete = null;
+                // Builds one line per file name for the confirmation text, for example
+                // "a.cap\nb.cap\n".
+                for (int i = 0; i < fileListBox.SelectedItems.Count; i++)
+                {
+                    strMsgDelete += strSelect[i];
+                    strMsgDelete += "\n";
+                }
+
+                // Message pop-up shown on UI layer
+                if (MessageBox.Show(Properties.Resources.strMsgDeleteFollowingFiles + strMsgDelete, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    // Get path to archive folder
+                    string strPath = strPathForCaptureFileBackup;
+                    // An exception on one file is shown and the loop continues. A missing file
+                    // stops the loop and reloads both lists, so files after it are not deleted.
+                    foreach (string strSelectMulti in fileListBox.SelectedItems)
+                    {
+                        // Concatenates destination path and selected item name
+                        try
+                        {
+                            string strMultiFile = Path.Combine(strPath, strSelectMulti);
+
+                            // If selected item does not exists shows file not present message
+                            if (!File.Exists(strMultiFile))
+                            {
+                                MessageBox.Show(Properties.Resources.strMsgFile + strSelectMulti + Properties.Resources.strMsgFileNotPresent + strPath,
+                                    Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+
+                                // Function which reInitialise components
+                                ReInitialiseComponent();
+                                return;
+                            }
+
+                            // To delete selected Archive file
+                            File.Delete(strMultiFile);
+                        }
+                        catch (Exception errorMsg)
+                        {
+                            MessageBox.Show(errorMsg.Message + Properties.Resources.strMsgRelaunchUtility, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK,
+                                MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                        }
+                    }
+
+                    // Remove selected Archive list items from ListBox
+                    DeleteSelectedListItemsOnBox(fileListBox);
+                    fileName.Clear();
+                    Deletebutton.Visible = false;
+                }
+            }
+            else
+            {
+                // To show select item message
+                MessageBox.Show(Properties.Resources.strMsgSelectForDelete, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// Method fills the capture file and archive lists when the window loads.
+        /// </summary>
+        /// <param name="e"></param>
+        protected override void OnLoad(EventArgs e)
+        {
+            // Function which add all capture file and source files to their respective ListBoxes
+            fetchCaptureFileListBox.SelectedIndex = -1;
+            // The lists are filled before base.OnLoad, so the Load handler,
+            // lbFetchCaptureFile_Popup, runs after both lists are populated.
+            NoteonCapturfileconai.Text = Properties.Resources.strMsgNoteonCaptureFileConnectionfromDesignatedFolder;
+            LoadListBoxFromFilePath(fetchCaptureFileListBox, strRegPathForCaptureFile);
+            LoadListBoxFromFilePath(fileListBox, strPathForCaptureFileBackup);
+
+            // Raises the Load event, which appends the version to the title and attaches the
+            // delete menu handler.
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Method creating folder in destination folder where location was not found.
+        /// </summary>
+        /// <returns></returns>
+        private string CreateCaptureFileBackupFolder()
+        {
+            // Combines destination path and folder name
+            string strDestDir = strPathValue + Properties.Resources.strMsgArchive;
+
+            // Create backup folder for capture file if it doesn't exists
+            if (!Directory.Exists(strPathValue + Properties.Resources.strMsgArchive))
+            {
+                // CreateDirectory creates any missing parent folders as well.
+                Directory.CreateDirectory(strPathValue + Properties.Resources.strMsgArchive);
+            }
+
+            // Return path where folder created or already present
+            return strDestDir;
+        }
+
+        /// <summary>
+        /// To load all file in Capture File folder, inside listviewbox.
+        /// </summary>
+        /// <param name="fileListBoxName"></param>
+        /// <param name="strListBox"></param>
+        private void LoadListBoxFromFilePath(ListBox fileListBoxName, string strListBox)
+        {
+            // Windows matches "*.cap" without regard to case, so .CAP files are listed too. Only
+            // names are stored, without their folder.
+            DirectoryInfo dir = new DirectoryInfo(strListBox);
+            foreach (FileInfo NextFile in dir.GetFiles("*.cap"))
+            {
+                String FileNames = NextFile.Name;
+                fileListBoxName.Items.Add(FileNames);
+            }
+        }
+
+        /// <summary>
+        /// To remove selected items from listbox.
+        /// </summary>
+        /// <param name="fileListBox"></param>
+        private void DeleteSelectedListItemsOnBox(ListBox fileListBox)
+        {
+            //Remove selected items
+            while (fileListBox.SelectedItems.Count > 0)
+            {
+                // Always removes index 0 because SelectedItems shrinks with each removal. A
+                // foreach over SelectedItems would throw once the collection changed.
+                fileListBox.Items.Remove(fileListBox.SelectedItems[0]);
+            }
+        }
+
+        /// <summary>
+        /// Method to reIntialise listbox and clears textbox
+        /// </summary>
+        private void ReInitialiseComponent()
+        {
+            // To clear items selected in ListBox
+            fetchCaptureFileListBox.Items.Clear();
+            // Both lists are fully rebuilt from disk, which drops any selection, search result or
+            // stale entry.
+            fileListBox.Items.Clear();
+
+            LoadListBoxFromFilePath(fetchCaptureFileListBox, strRegPathForCaptureFile);
+            LoadListBoxFromFilePath(fileListBox, strPathForCaptureFileBackup);
+
+            fileName.Clear();
+            Deletebutton.Visible = false;
+        }
+
+        /// <summary>
+        /// To move capture file list item to backup file.
+        /// </summary>
+        /// <param name="SrcListBox"></param>
+        /// <param name="DestListbox"></param>
+        private void MoveListItem(ListBox SrcListBox, ListBox DestListbox)
+        {
+            // Items are added before they are removed, because removing an item also drops it from
+            // SelectedItems. The Contains check avoids a duplicate entry when an existing file was
+            // overwritten.
+            foreach (object listItem in SrcListBox.SelectedItems)
+            {
+                if (!DestListbox.Items.Contains(listItem))
+                {
+                    DestListbox.Items.Add(listItem);
+                }
+            }
+
+            // To clear source listbox items and move it to destination listbox
+            while (SrcListBox.SelectedItems.Count > 0)
+            {
+                SrcListBox.Items.Remove(SrcListBox.SelectedItems[0]);
+            }
+        }
+
+        /// <summary>
+        /// Copies the selected file in the destination path.
+        /// </summary>
+        private string SingleMultipleFileCopy(string strDestPath, string strSrcPath, ListBox fileListBoxName)
+        {
+            foreach (string stritem in fileListBoxName.SelectedItems)
+            {
+                try
+                {
+                    // strDestFile is built from the second parameter and strSrcFile from the
+                    // first, so the names match the roles used by the callers.
+                    string strDestFile = Path.Combine(strSrcPath, stritem);
+                    string strSrcFile = Path.Combine(strDestPath, stritem);
+
+                    // Check if selected file is present in source folder
+                    if (File.Exists(strSrcFile) == true)
+                    {
+                        // Check if selected file is present in destination folder
+                        if (File.Exists(strDestFile) == true)
+                        {
+                            // On OK the existing destination file is deleted first, because
+                            // File.Move throws when the target already exists.
+                            if (System.Windows.Forms.MessageBox.Show(Properties.Resources.strMsgFile + stritem + Properties.Resources.strMsgFilePresent,
+                                Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == System.Windows.Forms.DialogResult.OK)
+                            {   // To copy and override the source selected file in destination folder
+                                File.Delete(strDestFile);
+                                File.Move(strSrcFile, strDestFile);
+                            }
+                            else
+                            {
+                                /* On pressing cancel button, no copy operation will be done and return to source :
+                                ListBox source and destination will not be altered */
+                                return "0";
+                            }
+                        }
+                        else
+                        {
+                            File.Move(strSrcFile, strDestFile);
+                        }
+                    }
+                    else
+                    {
+                        // Source file not found message
+                        MessageBox.Show(Properties.Resources.strMsgFileNotFound + strSrcFile, Properties.Resources.strMsgCaptureFileManager,
+                            MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        // The caller rebuilds both lists from disk after this, so the stale entry
+                        // disappears.
+                        fileListBoxName.Refresh();
+                        return "1";
+                    }
+                }
+                catch
+                {
+                }
+            }
+
+            // Copy of one file/multiple file
+            return "2";
+        }
+
+        /// <summary>
+        /// To read registry key from windows registry
+        /// </summary>
+        /// <param name="Key"></param>
+        /// <returns></returns>
+        private string READRegValueForPath(string Key)
+        {
+            // Each OpenSubKey step returns null when a key is missing, so the next call throws
+            // NullReferenceException. The empty catch then leaves OurSubKey null and the method
+            // returns null.
+            RegistryKey OurKey = Registry.LocalMachine;
+            RegistryKey OurSubKey = null;
+
+            try
+            {
+                OurSubKey = OurKey.OpenSubKey(Properties.Resources.strMsgPath);
+                OurSubKey = OurSubKey.OpenSubKey(Properties.Resources.strMsgKeyValue);
+                OurSubKey = OurSubKey.OpenSubKey(Properties.Resources.strMsgKeyValue);
+                OurSubKey = OurSubKey.OpenSubKey(Properties.Resources.strMsgKeyValue);
+            }
+            catch (Exception)
+            {
+            }
+
+            if (OurSubKey != null)
+            {
+                // A value that is present but not a string makes this cast throw
+                // InvalidCastException.
+                return (string)OurSubKey.GetValue(Key);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Reads window registry key value created for capture file folder
+        /// </summary>
+        private void readingXMLfile()
+        {
+            // Reads the value named by strMsgPath under the HKLM key chain. Null means the key or
+            // value is absent, and then both paths keep their earlier values.
+            string strPathregfile = READRegValueForPath(Properties.Resources.strMsgPath);
+
+            if (strPathregfile != null)
+            {
+                // Read Capture File folder from the key in Registry and read other information from XML file
+                strPathregfile = strPathregfile + Properties.Resources.strMsgDirPath;
+
+                try
+                {
+                    XmlDocument doc = new XmlDocument();
+                    doc.Load(strPathregfile);
+                    XmlNodeList nodelist = null;
+                    nodelist = doc.SelectNodes("properties/text");
+                    // Only the first properties/text node is used. Its strMsgValue attribute is
+                    // the base for the archive folder and its strMsgPath attribute is the capture
+                    // folder.
+                    strPathValue = nodelist[0].Attributes[Properties.Resources.strMsgValue].Value.ToString();
+                    strRegPathForCaptureFile = nodelist[0].Attributes[Properties.Resources.strMsgPath].Value.ToString();
+                }
+                catch (XmlException ex)
+                {
+                    MessageBox.Show(ex.ToString(), Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Hand,
+                        MessageBoxDefaultButton.Button1);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Appends the utility version to the window title and attaches the delete menu handler
+        /// </summary>
+        /// <param name="e"></param>
+        /// <param name="o"></param>
+        private void lbFetchCaptureFile_Popup(object e, EventArgs o)
+        {
+            // Wired to the form's Load event, which fires once, so the title gets the version and
+            // DeleteItem is subscribed only once.
+            this.Text += Properties.Resources.strEmptyString + ConfigurationManager.AppSettings[Properties.Resources.strMsgFileManagerUtilityVersion];
+            // This is the only place the menu item gets its Click handler, so deleting through the
+            // context menu works only after the form has loaded.
+            caTooDelet.Click += DeleteItem;
+        }
+
+        /*To rename selected list item and its file to the new name*/
+
+        private void renamelblname_Click_1(object e, EventArgs o)
+        {
+            string strRenameSourcePath;
+
+            // The flag is set by the click, mouse-down and selection handlers. Any value other
+            // than FetchCaptureFile renames in the archive folder.
+            if (enFlagForBoxToBeActive == FocusPane.FetchCaptureFile)
+            {
+                strRenameSourcePath = strRegPathForCaptureFile;
+                RenameCaptureFile(strRenameSourcePath, fetchCaptureFileListBox);
+            }
+            else
+            {
+                strRenameSourcePath = strPathForCaptureFileBackup;
+                RenameCaptureFile(strRenameSourcePath, fileListBox);
+            }
+        }
+
+        /* To perform search for a list in listbox	*/
+
+        private void search()
+        {
+            // Clears the earlier search hits first, so only items matching the current text stay
+            // selected.
+            fetchCaptureFileListBox.SelectedItems.Clear();
+            fileListBox.SelectedItems.Clear();
+
+            // To check textbox entered is not NULL
+            if (txtName.Text.Length > 0)
+            {
+                //To select list items containing user input string even if it is part of the list item name
+                for (int i = fetchCaptureFileListBox.Items.Count - 1; i >= 0; i--)
+                {
+                    // Case-insensitive substring match. For example, "err" selects both
+                    // "Error1.cap" and "my_err.cap".
+                    if (fetchCaptureFileListBox.Items[i].ToString().ToLower().Contains(txtName.Text.ToLower()))
+                        fetchCaptureFileListBox.SetSelected(i, true);
+                }
+
+                for (int i = fileListBox.Items.Count - 1; i >= 0; i--)
+                {
+                    if (fileListBox.Items[i].ToString().ToLower().Contains(txtName.Text.ToLower()))
+                        fileListBox.SetSelected(i, true);
+                }
+            }
+            else
+            {
+                // With an empty search box, both selections are already cleared above, so the
+                // rename box is emptied as well.
+                fileName.Text = "";
+            }
+        }
+
+        private void RenameCaptureFile(string strSourcePath, ListBox fileListBoxName)
+        {
+            // Check if only single list item is selected
+            if (fileListBoxName.SelectedItems.Count == 1)
+            {
+                string strChangedFileName = fileName.Text;
+                // Rejects a name that is only the extension or empty. Only the exact endings .cap
+                // and .CAP pass the next check, so ".Cap" goes to the extension message.
+                if ((strChangedFileName == ".cap") || (strChangedFileName == ".CAP") || (strChangedFileName == ""))
+                {
+                    MessageBox.Show(Properties.Resources.strMsgTypeFileName, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                else if ((fileName.Text.EndsWith(".cap")) || (fileName.Text.EndsWith(".CAP")))      // Both upper case and lower case extensions checked
+                {
+                    string strDupName = "";
+                    string strExtendCase = "";
+                    foreach (string strFileName in fileListBoxName.SelectedItems)
+                    {
+                        // If file is not present
+                        if (File.Exists(Path.Combine(strSourcePath, strFileName)) == false)
+                        {
+                            MessageBox.Show(Properties.Resources.strMsgFile + strFileName + Properties.Resources.strMsgFileNotPresent + strSourcePath,
+                                Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            ReInitialiseComponent();
+                            return;
+                        }
+
+                        // to extract index position of duplicate comparison nullified value if duplicate name is entered
+                        int t3 = fileListBoxName.FindString(strChangedFileName);
+                        strDupName = strChangedFileName;
+                        strExtendCase = strFileName;
+                        if (t3 != -1)
+                        {
+                            MessageBox.Show(Properties.Resources.strMsgSameFileName + strChangedFileName + Properties.Resources.strMsgRenameFile, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            fileName.Text = strFileName;
+                            return;
+                        }
+
+                        DialogResult result1 = MessageBox.Show(Properties.Resources.strMsgRenameNOTE + strExtendCase +
+                            Properties.Resources.strMsgRenameToInformation + strDupName + Properties.Resources.strMsgRenameToInformation3, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        if (result1 == System.Windows.Forms.DialogResult.No)
+                        {
+                            fileName.Text = strFileName;
+                            return;
+                        }
+
+                        // Concatenates destination path and old file with new file name
+                        string strDestFile = Path.Combine(strSourcePath, strChangedFileName);
+                        string strSrcFile = Path.Combine(strSourcePath, strFileName);
+                        // Creates an empty file at the new name and disposes the handle, so the
+                        // later copy can overwrite it.
+                        using (File.Create(strDestFile))
+                        {
+                        }
+
+                        if (strDestFile == strSrcFile)
+                        {
+                            return;
+                        }
+
+                        // Overwrite is true because the destination was just created above.
+                        File.Copy(strSrcFile, strDestFile, true);
+
+                        // Delete Old file
+                        File.Delete(strSrcFile);
+                    }
+                    // The entry is removed and reinserted at the same index, so the renamed file
+                    // keeps its place in the list.
+                    int nIndex = fileListBoxName.SelectedIndex;
+                    fileListBoxName.Items.RemoveAt(nIndex);
+                    // Insert and rename selected item
+                    fileListBoxName.Items.Insert(nIndex, strChangedFileName);
+                    fileName.Clear();
+                    Deletebutton.Visible = false;
+                }
+                else
+                {
+                    MessageBox.Show(Properties.Resources.strMsgExtensionShouldCAP, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+            }
+            else
+            {
+                if (fileListBoxName.SelectedItems.Count == 0)
+                {
+                    MessageBox.Show(Properties.Resources.strMsgSelectFileToRename, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show(Properties.Resources.strMsgSelectSingleFileToRename, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Method handles text on text changed event in UI layer
+        /// </summary>
+        /// <param name="e"></param>
+        /// <param name="o"></param>
+        private void fileName_TextChanged_1(object e, EventArgs o)
+        {
+            // Also wired to the Validated event in the designer, so leaving the box re-enables
+            // Rename.
+            rename.Enabled = true;
+        }
+
+        /// <summary>
+        /// Method handles text changed event of the search box and runs the search.
+        /// </summary>
+        private void txtName_TextChanged(object e, EventArgs o)
+        {
+            search();
+        }
+
+        private void fileName_KeyPress_1(object e, KeyPressEventArgs o)
+        {
+            // Function to check selected list item and print emptybox error
+            if (fetchCaptureFileListBox.SelectedItems.Count > 0 || fileListBox.SelectedItems.Count > 0)
+            {
+                // Char array defined for special characters not ALLOWED
+                char[] strSpecialChar = new char[] { '~', '!', '@', '#', '$', '%', '^', '&', '(', ')', '+', '-', '}', '{', ']', '[', '_', ',', '=', '\'', '\b', '.', ' ', '`' };
+                labl1.Visible = false;
+
+                // Letters, digits and Enter are always let through. Enter is handled by
+                // fileName_KeyDown to start a rename.
+                if (!char.IsDigit(o.KeyChar) && !char.IsLetter(o.KeyChar) && o.KeyChar != '\r')
+                {
+                    int it;
+                    int coutIndt = 0;
+                    // The list holds the characters that are let through. coutIndt reaches the
+                    // array length, 24, only when the key matches none of them. For example, '*'
+                    // gives 24 and is blocked, while '-' gives 23 - 1 = 22 and is typed.
+                    for (it = 0; it < strSpecialChar.Length; it++)
+                    {
+                        if (o.KeyChar != strSpecialChar[it])
+                        {
+                            coutIndt++;
+                        }
+                        else
+                        {
+                            coutIndt--;
+                        }
+                    }
+
+                    if (coutIndt == strSpecialChar.Length)
+                    {
+                        o.Handled = true;
+                        // To print key enter/invalid input (special character)
+                        labl1.Text = Properties.Resources.strMsgSpecialCharacter + Properties.Resources.strEmptyString + o.KeyChar + Properties.Resources.strEmptyString + Properties.Resources.strMsgSpecialCharacterNotAllowed;
+                        labl1.Visible = true;
+                    }
+                }
+            }
+            else
+            {
+                // Typing in the rename box is refused until an item is selected in either list.
+                MessageBox.Show(Properties.Resources.strMsgSelectFileForRename, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                o.Handled = true;
+            }
+        }
+
+        private void fileListBox_Click_1(object e, EventArgs o)
+        {
+            // Clearing the other list keeps only one pane selected, so rename and delete act on a
+            // single folder.
+            fetchCaptureFileListBox.ClearSelected();
+            if (fileListBox.SelectedItems.Count > 0)
+            {
+                string fileListBoxItemName = fileListBox.SelectedItem.ToString();
+                fileName.Text = fileListBoxItemName;
+                enFlagForBoxToBeActive = FocusPane.FileListBox;
+                Deletebutton.Visible = true;
+                caTooDelet.Visible = true;
+            }
+            else
+            {
+                caTooDelet.Visible = false;
+            }
+        }
+
+        private void fetchCaptureFileListBox_Click_1(object e, EventArgs o)
+        {
+            // Clearing the archive selection keeps rename and copy working only on the capture
+            // folder.
+            fileListBox.ClearSelected();
+            if (fetchCaptureFileListBox.SelectedItems.Count > 0)
+            {
+                string fetchCaptureFileItemName = fetchCaptureFileListBox.SelectedItem.ToString();
+                fileName.Text = fetchCaptureFileItemName;
+                enFlagForBoxToBeActive = FocusPane.FetchCaptureFile;
+            }
+            else
+            {
+                caTooDelet.Visible = false;
+            }
+        }
+
+        private void fileListBox_MouseDown_1(object e, MouseEventArgs o)
+        {
+            Deletebutton.Visible = true;
+            // A right click first selects the item under the pointer, so the context menu acts on
+            // that item. IndexFromPoint returns -1 on empty space, and setting SelectedIndex to -1
+            // clears the selection.
+            if (o.Button == System.Windows.Forms.MouseButtons.Right)
+            {
+                fileListBox.ClearSelected();
+                int index = fileListBox.IndexFromPoint(o.Location);
+                fileListBox.SelectedIndex = index;
+            }
+
+            fetchCaptureFileListBox.ClearSelected();
+            if (fileListBox.SelectedItems.Count > 0)
+            {
+                string fileListBoxItemName = fileListBox.SelectedItem.ToString();
+                fileName.Text = fileListBoxItemName;
+                fileListBox.ContextMenuStrip = lbFetchCaptureFile;
+                caTooDelet.Enabled = true;
+                caTooDelet.Visible = true;
+
+            }
+            else
+            {
+                caTooDelet.Visible = false;
+                fileName.Clear();
+                Deletebutton.Visible = false;
+            }
+        }
+
+        private void DeleteItem(object e, EventArgs o)
+        {
+            deletemultiple();
+        }
+
+        private void fetchCaptureFileListBox_MouseDown_1(object e, MouseEventArgs o)
+        {
+            if (o.Button == System.Windows.Forms.MouseButtons.Right)
+            {
+                fetchCaptureFileListBox.ClearSelected();
+                int index = fetchCaptureFileListBox.IndexFromPoint(o.Location);
+                fetchCaptureFileListBox.SelectedIndex = index;
+            }
+
+            fileListBox.ClearSelected();
+            if (fetchCaptureFileListBox.SelectedItems.Count > 0)
+            {
+                string fetchCaptureFileItemName = fetchCaptureFileListBox.SelectedItem.ToString();
+                fileName.Text = fetchCaptureFileItemName;
+                // The shared context menu is also attached to the capture list here, but its
+                // delete item is disabled below.
+                fetchCaptureFileListBox.ContextMenuStrip = lbFetchCaptureFile;
+                caTooDelet.Visible = true;
+            }
+            else
+            {
+                caTooDelet.Visible = false;
+                fileName.Clear();
+                Deletebutton.Visible = false;
+            }
+            // The delete menu item is always disabled after a click on the capture list, so files
+            // can be deleted only from the archive list.
+            caTooDelet.Enabled = false;
+        }
+
+        /// <summary>
+        /// Function handling refresh button to reload both file lists.
+        /// </summary>
+        /// <param name="e"></param>
+        /// <param name="o"></param>
+        private void reinitialisebtn_Click(object e, EventArgs o)
+        {
+            ReInitialiseComponent();
+        }
+
+        
+        /// <summary>
+        /// To select all Listbox items after Ctrl+A key pressed in capture file.
+        /// </summary>
+        /// <param name="e"></param>
+        /// <param name="o"></param>
+        private void fetchCaptureFileListBox_KeyDown(object e, KeyEventArgs o)
+        {
+            if (o.Control && o.KeyCode == System.Windows.Forms.Keys.A)
+            {
+                // In MultiSimple mode each assignment to SelectedIndex adds to the selection
+                // instead of replacing it. The mode is set back to MultiExtended afterwards to
+                // restore shift and ctrl selection.
+                fetchCaptureFileListBox.SelectionMode = SelectionMode.MultiSimple;
+                for (int i = 0; i < fetchCaptureFileListBox.Items.Count; i++)
+                {
+                    fetchCaptureFileListBox.SelectedIndex = i;
+                }
+
+                fetchCaptureFileListBox.SelectionMode = SelectionMode.MultiExtended;
+            }
+        }
+        /*
+         Ctrl+A is for to select all items in the list box item
+         */
+
+        private void fileListBox_KeyDown(object e, KeyEventArgs o)
+        {
+            if (o.Control && o.KeyCode == System.Windows.Forms.Keys.A)
+            {
+                // MultiSimple makes each SelectedIndex assignment add to the selection.
+                // MultiExtended is restored once every item is selected.
+                fileListBox.SelectionMode = SelectionMode.MultiSimple;
+                for (int i = 0; i < fileListBox.Items.Count; i++)
+                {
+                    fileListBox.SelectedIndex = i;
+                }
+
+                fileListBox.SelectionMode = SelectionMode.MultiExtended;
+            }
+        }
+
+        private void txtName_KeyDown(object e, KeyEventArgs o)
+        {
+            if (o.KeyCode == System.Windows.Forms.Keys.Enter)
+            {
+                search();
+            }
+        }
+
+        private void fileName_KeyDown(object e, KeyEventArgs o)
+        {
+            // To check Enter key is pressed, if true rename function calls
+
+            if (o.KeyCode == System.Windows.Forms.Keys.Enter)
+            {
+                // Same dispatch as the Rename button. The active-pane flag picks the folder and
+                // the list.
+                string strRenamePath;
+                if (enFlagForBoxToBeActive == FocusPane.FetchCaptureFile)
+                {
+                    //call rename for the selected capture file item
+                    strRenamePath = strRegPathForCaptureFile;
+                    RenameCaptureFile(strRenamePath, fetchCaptureFileListBox);
+                }
+                else
+                {
+                    strRenamePath = strPathForCaptureFileBackup;
+                    RenameCaptureFile(strRenamePath, fileListBox);
+                }
+            }
+        }
+        #endregion
+    }
+}
