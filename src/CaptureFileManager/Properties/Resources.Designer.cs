@@ -44,6 +44,13 @@ namespace CaptureFileManager.Properties
             }
         }
 
+        internal static string strMsgArchive {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2790), resourceCulture);
+            }
+        }
+
         internal static string strMsgArchiveIntializeComponent {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -76,6 +83,13 @@ namespace CaptureFileManager.Properties
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(1400), resourceCulture);
+            }
+        }
+
+        internal static string strMsgDirPath {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2818), resourceCulture);
             }
         }
 
@@ -135,6 +149,13 @@ namespace CaptureFileManager.Properties
             }
         }
 
+        internal static string strMsgKeyValue {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2846), resourceCulture);
+            }
+        }
+
         internal static string strMsgLessThan {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -146,6 +167,13 @@ namespace CaptureFileManager.Properties
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(1850), resourceCulture);
+            }
+        }
+
+        internal static string strMsgPath {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2876), resourceCulture);
             }
         }
 
@@ -174,6 +202,27 @@ namespace CaptureFileManager.Properties
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2108), resourceCulture);
+            }
+        }
+
+        internal static string strMsgRenameNOTE {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2900), resourceCulture);
+            }
+        }
+
+        internal static string strMsgRenameToInformation {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2932), resourceCulture);
+            }
+        }
+
+        internal static string strMsgRenameToInformation3 {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2976), resourceCulture);
             }
         }
 
@@ -251,6 +300,13 @@ namespace CaptureFileManager.Properties
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(2748), resourceCulture);
+            }
+        }
+
+        internal static string strMsgValue {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ResourceManager.GetString(StringResolver.StringLookup.SKEKLegEfD(3022), resourceCulture);
             }
         }
     }
