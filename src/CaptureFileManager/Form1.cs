@@ -335,11 +335,14 @@ namespace CaptureFileManager
         private void DeleteSelectedListItemsOnBox(ListBox fileListBox)
         {
             //Remove selected items
-            while (fileListBox.SelectedItems.Count > 0)
+            // Removes a copy of the selection, because removing an item may drop the rest of the
+            // selection (Mono clears it), and a foreach over SelectedItems would throw once the
+            // collection changed.
+            object[] selectedItems = new object[fileListBox.SelectedItems.Count];
+            fileListBox.SelectedItems.CopyTo(selectedItems, 0);
+            foreach (object selectedItem in selectedItems)
             {
-                // Always removes index 0 because SelectedItems shrinks with each removal. A
-                // foreach over SelectedItems would throw once the collection changed.
-                fileListBox.Items.Remove(fileListBox.SelectedItems[0]);
+                fileListBox.Items.Remove(selectedItem);
             }
         }
 
@@ -380,10 +383,7 @@ namespace CaptureFileManager
             }
 
             // To clear source listbox items and move it to destination listbox
-            while (SrcListBox.SelectedItems.Count > 0)
-            {
-                SrcListBox.Items.Remove(SrcListBox.SelectedItems[0]);
-            }
+            DeleteSelectedListItemsOnBox(SrcListBox);
         }
 
         /// <summary>

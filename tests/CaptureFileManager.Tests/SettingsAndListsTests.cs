@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 using static CaptureFileManager.Tests.Ui;
 
@@ -13,13 +12,11 @@ namespace CaptureFileManager.Tests
         {
             using (var setup = new Setup("a.cap", "b.cap", "notes.txt"))
             {
-                Directory.CreateDirectory(setup.Archive);
-                File.WriteAllText(Path.Combine(setup.Archive, "old.cap"), "");
-                using (var form = new Form1())
+                setup.Archived("old.cap");
+                using (Form1 form = Open())
                 {
-                    form.Show();
-                    Assert.Equal(new[] { "a.cap", "b.cap" }, Items(Get<ListBox>(form, "fetchCaptureFileListBox")).OrderBy(name => name));
-                    Assert.Equal(new[] { "old.cap" }, Items(Get<ListBox>(form, "fileListBox")));
+                    Assert.Equal(new[] { "a.cap", "b.cap" }, Items(CaptureList(form)).OrderBy(name => name));
+                    Assert.Equal(new[] { "old.cap" }, Items(ArchiveList(form)));
                 }
             }
         }
