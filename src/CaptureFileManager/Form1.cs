@@ -118,7 +118,8 @@ namespace CaptureFileManager
                 // select one file to be copy
                 string strSrcFlag = SingleMultipleFileCopy(strSrcPath, strDestPath, fetchCaptureFileListBox);
                 // The helper returns "0" when the user cancels an overwrite and "1" when a source
-                // file was missing, in which case both lists are reloaded from disk. It returns
+                // file was missing or could not be moved, in which case both lists are reloaded
+                // from disk. It returns
                 // "2" when every selected item was processed, and only then are the list items
                 // moved. Any other value leaves the UI untouched.
                 if (strSrcFlag != "0")
@@ -130,8 +131,8 @@ namespace CaptureFileManager
                     }
                     else
                     {
-                        // A missing source file was reported. The lists are rebuilt from disk
-                        // instead of moving the entries.
+                        // A missing or unmoved source file was reported. The lists are rebuilt
+                        // from disk instead of moving the entries.
                         ReInitialiseComponent();
                         return;
                     }
@@ -176,8 +177,8 @@ namespace CaptureFileManager
                     }
                     else
                     {
-                        // A missing source file was reported. Both lists are reloaded from disk
-                        // rather than patched.
+                        // A missing or unmoved source file was reported. Both lists are reloaded
+                        // from disk rather than patched.
                         ReInitialiseComponent();
                         return;
                     }
@@ -437,8 +438,13 @@ namespace CaptureFileManager
                         return "1";
                     }
                 }
-                catch
+                catch (Exception errorMsg)
                 {
+                    // The file was not moved: the error is shown and "1" makes the caller rebuild
+                    // both lists from disk.
+                    MessageBox.Show(errorMsg.Message + Properties.Resources.strMsgRelaunchUtility, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK,
+                        MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                    return "1";
                 }
             }
 

@@ -83,6 +83,24 @@ namespace CaptureFileManager.Tests
         }
 
         [Fact]
+        public void AFileThatCannotBeMovedIsReportedAndStaysInTheCaptureList()
+        {
+            using (var setup = new Setup("a.cap"))
+            {
+                // A folder of the same name in the archive makes the move fail.
+                Directory.CreateDirectory(Path.Combine(setup.Archive, "a.cap"));
+                using (Form1 form = Open())
+                {
+                    Select(CaptureList(form), "a.cap");
+                    Assert.Single(Answer(DialogResult.OK, Get<Button>(form, "Pastebtn").PerformClick));
+                    Assert.Equal(new[] { "a.cap" }, Setup.Files(setup.Captures));
+                    Assert.Equal(new[] { "a.cap" }, Items(CaptureList(form)));
+                    Assert.Empty(Items(ArchiveList(form)));
+                }
+            }
+        }
+
+        [Fact]
         public void NoSelectionGivesAMessageAndMovesNothing()
         {
             using (var setup = new Setup("a.cap"))
