@@ -46,8 +46,8 @@ namespace CaptureFileManager
         private Label NoteonCapturfileconai;
         public Form1()
         {
-            // If the XML is never read, this stays empty, and LoadListBoxFromFilePath throws when
-            // DirectoryInfo gets an empty path.
+            // If the XML is never read, this stays empty, and LoadListBoxFromFilePath then leaves
+            // the capture list empty.
             strRegPathForCaptureFile = string.Empty;
 
             // Context menu shared by the list boxes
@@ -320,7 +320,9 @@ namespace CaptureFileManager
         private void LoadListBoxFromFilePath(ListBox fileListBoxName, string strListBox)
         {
             // Windows matches "*.cap" without regard to case, so .CAP files are listed too. Only
-            // names are stored, without their folder.
+            // names are stored, without their folder. A folder that is missing or not named leaves
+            // the list empty.
+            if (!Directory.Exists(strListBox)) return;
             DirectoryInfo dir = new DirectoryInfo(strListBox);
             foreach (FileInfo NextFile in dir.GetFiles("*.cap"))
             {
@@ -512,8 +514,10 @@ namespace CaptureFileManager
                     strPathValue = nodelist[0].Attributes[Properties.Resources.strMsgValue].Value.ToString();
                     strRegPathForCaptureFile = nodelist[0].Attributes[Properties.Resources.strMsgPath].Value.ToString();
                 }
-                catch (XmlException ex)
+                catch (Exception ex)
                 {
+                    // A missing or malformed file, or one lacking the node or an attribute, is
+                    // shown here, and a path not yet read keeps its earlier value.
                     MessageBox.Show(ex.ToString(), Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Hand,
                         MessageBoxDefaultButton.Button1);
                 }

@@ -1,5 +1,8 @@
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using CaptureFileManager.Properties;
 using Xunit;
 using static CaptureFileManager.Tests.Ui;
 
@@ -16,6 +19,24 @@ namespace CaptureFileManager.Tests
                 using (Form1 form = Open())
                 {
                     Assert.Equal(new[] { "a.cap", "b.cap" }, Items(CaptureList(form)).OrderBy(name => name));
+                    Assert.Equal(new[] { "old.cap" }, Items(ArchiveList(form)));
+                }
+            }
+        }
+
+        [Fact]
+        public void ASettingsFileLackingTheCaptureFolderIsReportedAndTheWindowStillOpens()
+        {
+            using (var setup = new Setup("a.cap"))
+            {
+                setup.Archived("old.cap");
+                new XElement("properties", new XElement("text", new XAttribute(Resources.strMsgValue, Path.Combine(setup.Root, "base"))))
+                    .Save(setup.Root + Resources.strMsgDirPath);
+                Form1 form = null;
+                Assert.Single(Answer(DialogResult.OK, () => form = Open()));
+                using (form)
+                {
+                    Assert.Empty(Items(CaptureList(form)));
                     Assert.Equal(new[] { "old.cap" }, Items(ArchiveList(form)));
                 }
             }
