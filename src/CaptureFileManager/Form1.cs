@@ -232,7 +232,7 @@ namespace CaptureFileManager
                     string strPath = strPathForCaptureFileBackup;
                     // An exception on one file is shown and the loop continues. A missing file
                     // stops the loop and reloads both lists, so files after it are not deleted.
-                    foreach (string strSelectMulti in fileListBox.SelectedItems)
+                    foreach (string strSelectMulti in strSelect)
                     {
                         // Concatenates destination path and selected item name
                         try
@@ -257,6 +257,8 @@ namespace CaptureFileManager
                         {
                             MessageBox.Show(errorMsg.Message + Properties.Resources.strMsgRelaunchUtility, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK,
                                 MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                            // The file was not deleted, so its entry is deselected and stays in the list.
+                            fileListBox.SetSelected(fileListBox.Items.IndexOf(strSelectMulti), false);
                         }
                     }
 
@@ -419,8 +421,9 @@ namespace CaptureFileManager
                             }
                             else
                             {
-                                /* On pressing cancel button, no copy operation will be done and return to source :
-                                ListBox source and destination will not be altered */
+                                /* On pressing cancel button, no further file is moved and both lists are
+                                rebuilt from disk, so files moved before the cancel show in their new folder */
+                                ReInitialiseComponent();
                                 return "0";
                             }
                         }
@@ -634,7 +637,7 @@ namespace CaptureFileManager
                         }
 
                         DialogResult result1 = MessageBox.Show(Properties.Resources.strMsgRenameNOTE + strExtendCase +
-                            Properties.Resources.strMsgRenameToInformation + strDupName + Properties.Resources.strMsgRenameToInformation3, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            Properties.Resources.strMsgRenameToInformation + strDupName + Properties.Resources.strMsgRenameToInformation3, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                         if (result1 == System.Windows.Forms.DialogResult.No)
                         {
                             fileName.Text = strFileName;

@@ -19,7 +19,7 @@ namespace CaptureFileManager.Tests
                 CaptureList(form).SetSelected(1, true);
                 Get<TextBox>(form, "fileName").Text = "new.cap";
                 Assert.Equal(new[] { Resources.strMsgRenameNOTE + old + Resources.strMsgRenameToInformation + "new.cap" + Resources.strMsgRenameToInformation3 },
-                    Answer(DialogResult.OK, Get<Button>(form, "rename").PerformClick));
+                    Answer(DialogResult.Yes, Get<Button>(form, "rename").PerformClick));
                 Assert.Equal(old, File.ReadAllText(Path.Combine(setup.Captures, "new.cap")));
                 Assert.False(File.Exists(Path.Combine(setup.Captures, old)));
                 Assert.Equal("new.cap", CaptureList(form).Items[1]);
@@ -37,7 +37,7 @@ namespace CaptureFileManager.Tests
                     Select(ArchiveList(form), "x.cap");
                     TextBox name = Get<TextBox>(form, "fileName");
                     name.Text = "y.cap";
-                    Assert.Single(Answer(DialogResult.OK, () => Raise(name, "OnKeyDown", new KeyEventArgs(Keys.Enter))));
+                    Assert.Single(Answer(DialogResult.Yes, () => Raise(name, "OnKeyDown", new KeyEventArgs(Keys.Enter))));
                     Assert.Equal(new[] { "y.cap" }, Setup.Files(setup.Archive));
                     Assert.Equal(new[] { "a.cap" }, Setup.Files(setup.Captures));
                     Assert.Equal(new[] { "y.cap" }, Items(ArchiveList(form)));
