@@ -629,7 +629,9 @@ namespace CaptureFileManager
                         int t3 = fileListBoxName.FindString(strChangedFileName);
                         strDupName = strChangedFileName;
                         strExtendCase = strFileName;
-                        if (t3 != -1)
+                        // A file of that name that is on disk but not yet listed is refused too, as
+                        // File.Create below would empty it.
+                        if (t3 != -1 || File.Exists(Path.Combine(strSourcePath, strChangedFileName)))
                         {
                             MessageBox.Show(Properties.Resources.strMsgSameFileName + strChangedFileName + Properties.Resources.strMsgRenameFile, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             fileName.Text = strFileName;

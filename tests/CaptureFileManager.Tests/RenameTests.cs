@@ -50,6 +50,7 @@ namespace CaptureFileManager.Tests
             yield return new object[] { new[] { "a.cap" }, ".cap", Resources.strMsgTypeFileName };
             yield return new object[] { new[] { "a.cap" }, "new.txt", Resources.strMsgExtensionShouldCAP };
             yield return new object[] { new[] { "a.cap" }, "b.cap", Resources.strMsgSameFileName + "b.cap" + Resources.strMsgRenameFile };
+            yield return new object[] { new[] { "a.cap" }, "late.cap", Resources.strMsgSameFileName + "late.cap" + Resources.strMsgRenameFile };
             yield return new object[] { new[] { "a.cap", "b.cap" }, "new.cap", Resources.strMsgSelectSingleFileToRename };
         }
 
@@ -60,10 +61,12 @@ namespace CaptureFileManager.Tests
             using (var setup = new Setup("a.cap", "b.cap"))
             using (Form1 form = Open())
             {
+                // A capture that arrives after the list loaded
+                File.WriteAllText(Path.Combine(setup.Captures, "late.cap"), "late.cap");
                 Select(CaptureList(form), selected);
                 Get<TextBox>(form, "fileName").Text = newName;
                 Assert.Equal(new[] { message }, Answer(DialogResult.OK, Get<Button>(form, "rename").PerformClick));
-                Assert.Equal(new[] { "a.cap", "b.cap" }, Setup.Files(setup.Captures));
+                Assert.Equal(new[] { "a.cap", "b.cap", "late.cap" }, Setup.Files(setup.Captures));
             }
         }
 
