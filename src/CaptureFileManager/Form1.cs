@@ -119,9 +119,8 @@ namespace CaptureFileManager
                 string strSrcFlag = SingleMultipleFileCopy(strSrcPath, strDestPath, fetchCaptureFileListBox);
                 // The helper returns "0" when the user cancels an overwrite and "1" when a source
                 // file was missing or could not be moved, in which case both lists are reloaded
-                // from disk. It returns
-                // "2" when every selected item was processed, and only then are the list items
-                // moved. Any other value leaves the UI untouched.
+                // from disk. It returns "2" when every selected item was processed, and only then
+                // are the list items moved. Any other value leaves the UI untouched.
                 if (strSrcFlag != "0")
                 {
                     if (strSrcFlag != "1")
