@@ -70,7 +70,7 @@ namespace CaptureFileManager
 
         #region Event handlers
 
-        private void fetchCaptureFileListBox_SelectedIndexChanged_1(object e, EventArgs o)
+        private void fetchCaptureFileListBox_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             Deletebutton.Visible = false;
             fileName.Enabled = true;
@@ -88,7 +88,7 @@ namespace CaptureFileManager
             fileName.Text = strCfSelItemName;
         }
 
-        private void fileListBox_SelectedIndexChanged_1(object e, EventArgs o)
+        private void fileListBox_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             enFlagForBoxToBeActive = FocusPane.FileListBox;
 
@@ -105,7 +105,7 @@ namespace CaptureFileManager
         /// Wired in the designer to Pastebtn's Click. It moves the selected capture files into the
         /// archive folder, which is the opposite of what this method's name suggests.
         /// </summary>
-        private void copybtn_Click_1(object e, EventArgs o)
+        private void copybtn_Click_1(object sender, EventArgs e)
         {
             if (fetchCaptureFileListBox.SelectedItems.Count > 0)
             {
@@ -152,9 +152,9 @@ namespace CaptureFileManager
         /// <summary>
         /// Method handling select task of control's list item from backup file to capture file list box and do copy of item and performing actual copy in UI.
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="o"></param>
-        private void pastebtn_Click_1(object e, EventArgs o)
+        private void pastebtn_Click_1(object sender, EventArgs e)
         {
             if (fileListBox.SelectedItems.Count > 0)
             {
@@ -196,7 +196,7 @@ namespace CaptureFileManager
             }
         }
 
-        private void deletebutton_Click_1(object e, EventArgs o)
+        private void deletebutton_Click_1(object sender, EventArgs e)
         {
             deletemultiple();
         }
@@ -529,9 +529,9 @@ namespace CaptureFileManager
         /// <summary>
         /// Appends the utility version to the window title and attaches the delete menu handler
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="o"></param>
-        private void lbFetchCaptureFile_Popup(object e, EventArgs o)
+        private void lbFetchCaptureFile_Popup(object sender, EventArgs e)
         {
             // Wired to the form's Load event, which fires once, so the title gets the version and
             // DeleteItem is subscribed only once.
@@ -543,7 +543,7 @@ namespace CaptureFileManager
 
         /*To rename selected list item and its file to the new name*/
 
-        private void renamelblname_Click_1(object e, EventArgs o)
+        private void renamelblname_Click_1(object sender, EventArgs e)
         {
             string strRenameSourcePath;
 
@@ -697,9 +697,9 @@ namespace CaptureFileManager
         /// <summary>
         /// Method handles text on text changed event in UI layer
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="o"></param>
-        private void fileName_TextChanged_1(object e, EventArgs o)
+        private void fileName_TextChanged_1(object sender, EventArgs e)
         {
             // Also wired to the Validated event in the designer, so leaving the box re-enables
             // Rename.
@@ -709,12 +709,12 @@ namespace CaptureFileManager
         /// <summary>
         /// Method handles text changed event of the search box and runs the search.
         /// </summary>
-        private void txtName_TextChanged(object e, EventArgs o)
+        private void txtName_TextChanged(object sender, EventArgs e)
         {
             search();
         }
 
-        private void fileName_KeyPress_1(object e, KeyPressEventArgs o)
+        private void fileName_KeyPress_1(object sender, KeyPressEventArgs e)
         {
             // Function to check selected list item and print emptybox error
             if (fetchCaptureFileListBox.SelectedItems.Count > 0 || fileListBox.SelectedItems.Count > 0)
@@ -725,7 +725,7 @@ namespace CaptureFileManager
 
                 // Letters, digits and Enter are always let through. Enter is handled by
                 // fileName_KeyDown to start a rename.
-                if (!char.IsDigit(o.KeyChar) && !char.IsLetter(o.KeyChar) && o.KeyChar != '\r')
+                if (!char.IsDigit(e.KeyChar) && !char.IsLetter(e.KeyChar) && e.KeyChar != '\r')
                 {
                     int it;
                     int coutIndt = 0;
@@ -734,7 +734,7 @@ namespace CaptureFileManager
                     // gives 24 and is blocked, while '-' gives 23 - 1 = 22 and is typed.
                     for (it = 0; it < strSpecialChar.Length; it++)
                     {
-                        if (o.KeyChar != strSpecialChar[it])
+                        if (e.KeyChar != strSpecialChar[it])
                         {
                             coutIndt++;
                         }
@@ -746,9 +746,9 @@ namespace CaptureFileManager
 
                     if (coutIndt == strSpecialChar.Length)
                     {
-                        o.Handled = true;
+                        e.Handled = true;
                         // To print key enter/invalid input (special character)
-                        labl1.Text = Properties.Resources.strMsgSpecialCharacter + Properties.Resources.strEmptyString + o.KeyChar + Properties.Resources.strEmptyString + Properties.Resources.strMsgSpecialCharacterNotAllowed;
+                        labl1.Text = Properties.Resources.strMsgSpecialCharacter + Properties.Resources.strEmptyString + e.KeyChar + Properties.Resources.strEmptyString + Properties.Resources.strMsgSpecialCharacterNotAllowed;
                         labl1.Visible = true;
                     }
                 }
@@ -757,11 +757,11 @@ namespace CaptureFileManager
             {
                 // Typing in the rename box is refused until an item is selected in either list.
                 MessageBox.Show(Properties.Resources.strMsgSelectFileForRename, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                o.Handled = true;
+                e.Handled = true;
             }
         }
 
-        private void fileListBox_Click_1(object e, EventArgs o)
+        private void fileListBox_Click_1(object sender, EventArgs e)
         {
             // Clearing the other list keeps only one pane selected, so rename and delete act on a
             // single folder.
@@ -780,7 +780,7 @@ namespace CaptureFileManager
             }
         }
 
-        private void fetchCaptureFileListBox_Click_1(object e, EventArgs o)
+        private void fetchCaptureFileListBox_Click_1(object sender, EventArgs e)
         {
             // Clearing the archive selection keeps rename and copy working only on the capture
             // folder.
@@ -797,16 +797,16 @@ namespace CaptureFileManager
             }
         }
 
-        private void fileListBox_MouseDown_1(object e, MouseEventArgs o)
+        private void fileListBox_MouseDown_1(object sender, MouseEventArgs e)
         {
             Deletebutton.Visible = true;
             // A right click first selects the item under the pointer, so the context menu acts on
             // that item. IndexFromPoint returns -1 on empty space, and setting SelectedIndex to -1
             // clears the selection.
-            if (o.Button == System.Windows.Forms.MouseButtons.Right)
+            if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
                 fileListBox.ClearSelected();
-                int index = fileListBox.IndexFromPoint(o.Location);
+                int index = fileListBox.IndexFromPoint(e.Location);
                 fileListBox.SelectedIndex = index;
             }
 
@@ -828,17 +828,17 @@ namespace CaptureFileManager
             }
         }
 
-        private void DeleteItem(object e, EventArgs o)
+        private void DeleteItem(object sender, EventArgs e)
         {
             deletemultiple();
         }
 
-        private void fetchCaptureFileListBox_MouseDown_1(object e, MouseEventArgs o)
+        private void fetchCaptureFileListBox_MouseDown_1(object sender, MouseEventArgs e)
         {
-            if (o.Button == System.Windows.Forms.MouseButtons.Right)
+            if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
                 fetchCaptureFileListBox.ClearSelected();
-                int index = fetchCaptureFileListBox.IndexFromPoint(o.Location);
+                int index = fetchCaptureFileListBox.IndexFromPoint(e.Location);
                 fetchCaptureFileListBox.SelectedIndex = index;
             }
 
@@ -866,9 +866,9 @@ namespace CaptureFileManager
         /// <summary>
         /// Function handling refresh button to reload both file lists.
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="o"></param>
-        private void reinitialisebtn_Click(object e, EventArgs o)
+        private void reinitialisebtn_Click(object sender, EventArgs e)
         {
             ReInitialiseComponent();
         }
@@ -877,11 +877,11 @@ namespace CaptureFileManager
         /// <summary>
         /// To select all Listbox items after Ctrl+A key pressed in capture file.
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="o"></param>
-        private void fetchCaptureFileListBox_KeyDown(object e, KeyEventArgs o)
+        private void fetchCaptureFileListBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (o.Control && o.KeyCode == System.Windows.Forms.Keys.A)
+            if (e.Control && e.KeyCode == System.Windows.Forms.Keys.A)
             {
                 // In MultiSimple mode each assignment to SelectedIndex adds to the selection
                 // instead of replacing it. The mode is set back to MultiExtended afterwards to
@@ -899,9 +899,9 @@ namespace CaptureFileManager
          Ctrl+A is for to select all items in the list box item
          */
 
-        private void fileListBox_KeyDown(object e, KeyEventArgs o)
+        private void fileListBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (o.Control && o.KeyCode == System.Windows.Forms.Keys.A)
+            if (e.Control && e.KeyCode == System.Windows.Forms.Keys.A)
             {
                 // MultiSimple makes each SelectedIndex assignment add to the selection.
                 // MultiExtended is restored once every item is selected.
@@ -915,19 +915,19 @@ namespace CaptureFileManager
             }
         }
 
-        private void txtName_KeyDown(object e, KeyEventArgs o)
+        private void txtName_KeyDown(object sender, KeyEventArgs e)
         {
-            if (o.KeyCode == System.Windows.Forms.Keys.Enter)
+            if (e.KeyCode == System.Windows.Forms.Keys.Enter)
             {
                 search();
             }
         }
 
-        private void fileName_KeyDown(object e, KeyEventArgs o)
+        private void fileName_KeyDown(object sender, KeyEventArgs e)
         {
             // To check Enter key is pressed, if true rename function calls
 
-            if (o.KeyCode == System.Windows.Forms.Keys.Enter)
+            if (e.KeyCode == System.Windows.Forms.Keys.Enter)
             {
                 // Same dispatch as the Rename button. The active-pane flag picks the folder and
                 // the list.
