@@ -26,9 +26,9 @@ namespace CaptureFileManager
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.fetchCaptureFileListBox = new System.Windows.Forms.ListBox();
             this.fileListBox = new System.Windows.Forms.ListBox();
-            this.copybtn = new System.Windows.Forms.Button();
+            this.restorebtn = new System.Windows.Forms.Button();
             this.Deletebutton = new System.Windows.Forms.Button();
-            this.Pastebtn = new System.Windows.Forms.Button();
+            this.archivebtn = new System.Windows.Forms.Button();
             this.rename = new System.Windows.Forms.Button();
             this.fileName = new System.Windows.Forms.TextBox();
             this.selectintxt = new System.Windows.Forms.Label();
@@ -80,17 +80,17 @@ namespace CaptureFileManager
             this.fetchCaptureFileListBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fetchCaptureFileListBox_MouseDown_1);
 
             // 
-            // copybtn
+            // restorebtn
             // 
-            this.copybtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.copybtn.Location = new System.Drawing.Point(271, 266);
-            this.copybtn.Name = "copybtn";
-            this.copybtn.Size = new System.Drawing.Size(59, 34);
-            this.copybtn.TabIndex = 4;
-            // when COPY button is clicked 
-            this.copybtn.Text = global::CaptureFileManager.Properties.Resources.strMsgLessThan;
-            this.copybtn.UseVisualStyleBackColor = true;
-            this.copybtn.Click += new System.EventHandler(this.pastebtn_Click_1);
+            this.restorebtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.restorebtn.Location = new System.Drawing.Point(271, 266);
+            this.restorebtn.Name = "restorebtn";
+            this.restorebtn.Size = new System.Drawing.Size(59, 34);
+            this.restorebtn.TabIndex = 4;
+            // when RESTORE button is clicked 
+            this.restorebtn.Text = global::CaptureFileManager.Properties.Resources.strMsgLessThan;
+            this.restorebtn.UseVisualStyleBackColor = true;
+            this.restorebtn.Click += new System.EventHandler(this.restorebtn_Click);
             // 
             // Deletebutton
             // 
@@ -105,19 +105,19 @@ namespace CaptureFileManager
             this.Deletebutton.Visible = false;
             this.Deletebutton.Click += new System.EventHandler(this.deletebutton_Click_1);
             // 
-            // Pastebtn
+            // archivebtn
             // 
-            this.Pastebtn.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.Pastebtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Pastebtn.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.Pastebtn.Location = new System.Drawing.Point(271, 194);
-            this.Pastebtn.Name = "Pastebtn";
-            this.Pastebtn.Size = new System.Drawing.Size(59, 35);
-            this.Pastebtn.TabIndex = 2;
-            // when PASTE button is clicked 
-            this.Pastebtn.Text = global::CaptureFileManager.Properties.Resources.strMsgGreaterThan;
-            this.Pastebtn.UseVisualStyleBackColor = true;
-            this.Pastebtn.Click += new System.EventHandler(this.copybtn_Click_1);
+            this.archivebtn.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.archivebtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.archivebtn.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.archivebtn.Location = new System.Drawing.Point(271, 194);
+            this.archivebtn.Name = "archivebtn";
+            this.archivebtn.Size = new System.Drawing.Size(59, 35);
+            this.archivebtn.TabIndex = 2;
+            // when ARCHIVE button is clicked 
+            this.archivebtn.Text = global::CaptureFileManager.Properties.Resources.strMsgGreaterThan;
+            this.archivebtn.UseVisualStyleBackColor = true;
+            this.archivebtn.Click += new System.EventHandler(this.archivebtn_Click);
             // 
             // rename
             // 
@@ -223,13 +223,13 @@ namespace CaptureFileManager
             this.ClientSize = new System.Drawing.Size(622, 552);
             this.Controls.Add(this.NoteonCapturfileconai);
             this.Controls.Add(this.Viewbutton);
-            this.Controls.Add(this.Pastebtn);
+            this.Controls.Add(this.archivebtn);
             this.Controls.Add(this.fileName);
             this.Controls.Add(this.labl1);
             this.Controls.Add(this.rename);
             this.Controls.Add(this.txtName);
             this.Controls.Add(this.selectintxt);
-            this.Controls.Add(this.copybtn);
+            this.Controls.Add(this.restorebtn);
             this.Controls.Add(this.fetchCaptureFileListBox);
             this.Controls.Add(this.lCapture_files);
             this.Controls.Add(this.lArchive_files);

@@ -32,8 +32,8 @@ namespace CaptureFileManager
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ListBox fetchCaptureFileListBox;
         private System.Windows.Forms.ListBox fileListBox;
-        private System.Windows.Forms.Button Pastebtn;
-        private System.Windows.Forms.Button copybtn;
+        private System.Windows.Forms.Button archivebtn;
+        private System.Windows.Forms.Button restorebtn;
         private System.Windows.Forms.Button Deletebutton;
         private System.Windows.Forms.Button rename;
         private System.Windows.Forms.TextBox txtName;
@@ -102,10 +102,9 @@ namespace CaptureFileManager
         }
 
         /// <summary>
-        /// Wired in the designer to Pastebtn's Click. It moves the selected capture files into the
-        /// archive folder, which is the opposite of what this method's name suggests.
+        /// Moves the selected capture files into the archive folder when archivebtn is clicked.
         /// </summary>
-        private void copybtn_Click_1(object sender, EventArgs e)
+        private void archivebtn_Click(object sender, EventArgs e)
         {
             if (fetchCaptureFileListBox.SelectedItems.Count > 0)
             {
@@ -154,7 +153,7 @@ namespace CaptureFileManager
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void pastebtn_Click_1(object sender, EventArgs e)
+        private void restorebtn_Click(object sender, EventArgs e)
         {
             if (fileListBox.SelectedItems.Count > 0)
             {

@@ -17,7 +17,7 @@ namespace CaptureFileManager.Tests
             using (Form1 form = Open())
             {
                 Select(CaptureList(form), "a.cap", "c.cap");
-                Assert.Empty(Answer(DialogResult.OK, Get<Button>(form, "Pastebtn").PerformClick));
+                Assert.Empty(Answer(DialogResult.OK, Get<Button>(form, "archivebtn").PerformClick));
                 Assert.Equal(new[] { "b.cap" }, Setup.Files(setup.Captures));
                 Assert.Equal(new[] { "a.cap", "c.cap" }, Setup.Files(setup.Archive));
                 Assert.Equal(new[] { "b.cap" }, Items(CaptureList(form)));
@@ -34,7 +34,7 @@ namespace CaptureFileManager.Tests
                 using (Form1 form = Open())
                 {
                     Select(ArchiveList(form), "b.cap");
-                    Assert.Empty(Answer(DialogResult.OK, Get<Button>(form, "copybtn").PerformClick));
+                    Assert.Empty(Answer(DialogResult.OK, Get<Button>(form, "restorebtn").PerformClick));
                     Assert.Equal(new[] { "b.cap" }, Setup.Files(setup.Captures));
                     Assert.Equal(new[] { "a.cap" }, Setup.Files(setup.Archive));
                     Assert.Equal(new[] { "b.cap" }, Items(CaptureList(form)));
@@ -56,7 +56,7 @@ namespace CaptureFileManager.Tests
                 {
                     Select(CaptureList(form), "a.cap");
                     Assert.Equal(new[] { Resources.strMsgFile + "a.cap" + Resources.strMsgFilePresent },
-                        Answer(answer, Get<Button>(form, "Pastebtn").PerformClick));
+                        Answer(answer, Get<Button>(form, "archivebtn").PerformClick));
                     bool moved = answer == DialogResult.OK;
                     Assert.Equal(moved ? "a.cap" : "old", File.ReadAllText(Path.Combine(setup.Archive, "a.cap")));
                     Assert.Equal(moved ? new string[0] : new[] { "a.cap" }, Setup.Files(setup.Captures));
@@ -76,7 +76,7 @@ namespace CaptureFileManager.Tests
                 setup.Archived("new.cap");
                 Select(CaptureList(form), "a.cap");
                 Assert.Equal(new[] { Resources.strMsgFileNotFound + Path.Combine(setup.Captures, "a.cap") },
-                    Answer(DialogResult.OK, Get<Button>(form, "Pastebtn").PerformClick));
+                    Answer(DialogResult.OK, Get<Button>(form, "archivebtn").PerformClick));
                 Assert.Equal(new[] { "b.cap" }, Items(CaptureList(form)));
                 Assert.Equal(new[] { "new.cap" }, Items(ArchiveList(form)));
             }
@@ -92,7 +92,7 @@ namespace CaptureFileManager.Tests
                 using (Form1 form = Open())
                 {
                     Select(CaptureList(form), "a.cap");
-                    Assert.Single(Answer(DialogResult.OK, Get<Button>(form, "Pastebtn").PerformClick));
+                    Assert.Single(Answer(DialogResult.OK, Get<Button>(form, "archivebtn").PerformClick));
                     Assert.Equal(new[] { "a.cap" }, Setup.Files(setup.Captures));
                     Assert.Equal(new[] { "a.cap" }, Items(CaptureList(form)));
                     Assert.Empty(Items(ArchiveList(form)));
@@ -109,7 +109,7 @@ namespace CaptureFileManager.Tests
                 using (Form1 form = Open())
                 {
                     Assert.Equal(new[] { Resources.strMsgSelectFilefromCaptirefile, Resources.strMsgSelectFilefromArchive },
-                        Answer(DialogResult.OK, () => { Get<Button>(form, "Pastebtn").PerformClick(); Get<Button>(form, "copybtn").PerformClick(); }));
+                        Answer(DialogResult.OK, () => { Get<Button>(form, "archivebtn").PerformClick(); Get<Button>(form, "restorebtn").PerformClick(); }));
                     Assert.Equal(new[] { "a.cap" }, Setup.Files(setup.Captures));
                     Assert.Equal(new[] { "b.cap" }, Setup.Files(setup.Archive));
                 }
