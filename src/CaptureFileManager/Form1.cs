@@ -108,14 +108,8 @@ namespace CaptureFileManager
         {
             if (fetchCaptureFileListBox.SelectedItems.Count > 0)
             {
-                // Get path to source folder - Capture File directory
-                string strSrcPath = strRegPathForCaptureFile;
-
-                // Get path to destination folder - Archive directory
-                string strDestPath = strPathForCaptureFileBackup;
-
-                // select one file to be copy
-                string strSrcFlag = SingleMultipleFileCopy(strSrcPath, strDestPath, fetchCaptureFileListBox);
+                // Move the selected files from the capture folder to the archive folder
+                string strSrcFlag = SingleMultipleFileMove(strRegPathForCaptureFile, strPathForCaptureFileBackup, fetchCaptureFileListBox);
                 // The helper returns "0" when the user cancels an overwrite and "1" when a source
                 // file was missing or could not be moved, in which case both lists are reloaded
                 // from disk. It returns "2" when every selected item was processed, and only then
@@ -149,7 +143,7 @@ namespace CaptureFileManager
         }
 
         /// <summary>
-        /// Method handling select task of control's list item from backup file to capture file list box and do copy of item and performing actual copy in UI.
+        /// Moves the selected archive files back into the capture folder when restorebtn is clicked.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -157,14 +151,8 @@ namespace CaptureFileManager
         {
             if (fileListBox.SelectedItems.Count > 0)
             {
-                // Get path to Capture File directory
-                string strSrcPath = strRegPathForCaptureFile;
-
-                // Get path to Archive directory
-                string strDestPath = strPathForCaptureFileBackup;
-
-                // select one file to be copy
-                string strDestFlag = SingleMultipleFileCopy(strDestPath, strSrcPath, fileListBox);
+                // Move the selected files from the archive folder to the capture folder
+                string strDestFlag = SingleMultipleFileMove(strPathForCaptureFileBackup, strRegPathForCaptureFile, fileListBox);
 
                 if (strDestFlag != "0")
                 {
@@ -390,18 +378,16 @@ namespace CaptureFileManager
         }
 
         /// <summary>
-        /// Copies the selected file in the destination path.
+        /// Moves the selected files from the source folder to the destination folder.
         /// </summary>
-        private string SingleMultipleFileCopy(string strDestPath, string strSrcPath, ListBox fileListBoxName)
+        private string SingleMultipleFileMove(string strSrcPath, string strDestPath, ListBox fileListBoxName)
         {
             foreach (string stritem in fileListBoxName.SelectedItems)
             {
                 try
                 {
-                    // strDestFile is built from the second parameter and strSrcFile from the
-                    // first, so the names match the roles used by the callers.
-                    string strDestFile = Path.Combine(strSrcPath, stritem);
-                    string strSrcFile = Path.Combine(strDestPath, stritem);
+                    string strDestFile = Path.Combine(strDestPath, stritem);
+                    string strSrcFile = Path.Combine(strSrcPath, stritem);
 
                     // Check if selected file is present in source folder
                     if (File.Exists(strSrcFile) == true)
@@ -451,7 +437,7 @@ namespace CaptureFileManager
                 }
             }
 
-            // Copy of one file/multiple file
+            // Every selected file was moved
             return "2";
         }
 
