@@ -36,7 +36,7 @@ namespace CaptureFileManager
             this.labl1 = new System.Windows.Forms.Label();
             this.lCapture_files = new System.Windows.Forms.GroupBox();
             this.lArchive_files = new System.Windows.Forms.GroupBox();
-            this.Viewbutton = new System.Windows.Forms.Button();
+            this.reinitialisebtn = new System.Windows.Forms.Button();
             this.NoteonCapturfileconai = new System.Windows.Forms.Label();
             this.lArchive_files.SuspendLayout();
             this.SuspendLayout();
@@ -195,14 +195,14 @@ namespace CaptureFileManager
             // 
             // reinitialisebtn
             // 
-            this.Viewbutton.Location = new System.Drawing.Point(538, 472);
-            this.Viewbutton.Name = "reinitialisebtn";
-            this.Viewbutton.Size = new System.Drawing.Size(75, 23);
-            this.Viewbutton.TabIndex = 7;
+            this.reinitialisebtn.Location = new System.Drawing.Point(538, 472);
+            this.reinitialisebtn.Name = "reinitialisebtn";
+            this.reinitialisebtn.Size = new System.Drawing.Size(75, 23);
+            this.reinitialisebtn.TabIndex = 7;
             // to reinitialise
-            this.Viewbutton.Text = global::CaptureFileManager.Properties.Resources.strMsgRefreshIntializeComponent;
-            this.Viewbutton.UseVisualStyleBackColor = true;
-            this.Viewbutton.Click += new System.EventHandler(this.reinitialisebtn_Click);
+            this.reinitialisebtn.Text = global::CaptureFileManager.Properties.Resources.strMsgRefreshIntializeComponent;
+            this.reinitialisebtn.UseVisualStyleBackColor = true;
+            this.reinitialisebtn.Click += new System.EventHandler(this.reinitialisebtn_Click);
             // 
             // NoteonCapturfileconai
             // 
@@ -222,7 +222,7 @@ namespace CaptureFileManager
             this.BackColor = System.Drawing.SystemColors.Control;
             this.ClientSize = new System.Drawing.Size(622, 552);
             this.Controls.Add(this.NoteonCapturfileconai);
-            this.Controls.Add(this.Viewbutton);
+            this.Controls.Add(this.reinitialisebtn);
             this.Controls.Add(this.archivebtn);
             this.Controls.Add(this.fileName);
             this.Controls.Add(this.labl1);
@@ -239,7 +239,7 @@ namespace CaptureFileManager
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = global::CaptureFileManager.Properties.Resources.strMsgCaptureFileManager;
-            this.Load += new System.EventHandler(this.lbFetchCaptureFile_Popup);
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.lArchive_files.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -21,14 +21,14 @@ namespace CaptureFileManager
         // Base folder read from the XML settings file, used for the backup/archive folder
         private string strPathValue;
         
-        // Context Menu to fileListBox control
-        private System.Windows.Forms.ToolStripItem caTooDelet;
+        // Delete item of the list context menu
+        private System.Windows.Forms.ToolStripItem deleteMenuItem;
 
         // Flag to identify which list from CF and Archive is active
         private FocusPane enFlagForBoxToBeActive;
 
         // Instance of ContextMenuStrip control
-        private System.Windows.Forms.ContextMenuStrip lbFetchCaptureFile;
+        private System.Windows.Forms.ContextMenuStrip listContextMenu;
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ListBox fetchCaptureFileListBox;
         private System.Windows.Forms.ListBox fileListBox;
@@ -42,7 +42,7 @@ namespace CaptureFileManager
         private System.Windows.Forms.Label labl1;
         private System.Windows.Forms.GroupBox lCapture_files;
         private System.Windows.Forms.GroupBox lArchive_files;
-        private Button Viewbutton;
+        private Button reinitialisebtn;
         private Label NoteonCapturfileconai;
         public Form1()
         {
@@ -51,7 +51,7 @@ namespace CaptureFileManager
             strRegPathForCaptureFile = string.Empty;
 
             // Context menu shared by the list boxes
-            lbFetchCaptureFile = new ContextMenuStrip();
+            listContextMenu = new ContextMenuStrip();
 
             // Function to intialize all components presented in User Interface (UI)
             InitializeComponent();
@@ -63,9 +63,9 @@ namespace CaptureFileManager
             // Function which confirms folder is present for backup/archive
             strPathForCaptureFileBackup = CreateCaptureFileBackupFolder();
             // InitializeComponent must have run first, because fileListBox is created there.
-            caTooDelet = lbFetchCaptureFile.Items.Add(Properties.Resources.strMsgDelete);
+            deleteMenuItem = listContextMenu.Items.Add(Properties.Resources.strMsgDelete);
             // To enable right click functionality over Archive list
-            fileListBox.ContextMenuStrip = lbFetchCaptureFile;
+            fileListBox.ContextMenuStrip = listContextMenu;
         }
 
         #region Event handlers
@@ -270,7 +270,7 @@ namespace CaptureFileManager
             // Function which add all capture file and source files to their respective ListBoxes
             fetchCaptureFileListBox.SelectedIndex = -1;
             // The lists are filled before base.OnLoad, so the Load handler,
-            // lbFetchCaptureFile_Popup, runs after both lists are populated.
+            // Form1_Load, runs after both lists are populated.
             NoteonCapturfileconai.Text = Properties.Resources.strMsgNoteonCaptureFileConnectionfromDesignatedFolder;
             LoadListBoxFromFilePath(fetchCaptureFileListBox, strRegPathForCaptureFile);
             LoadListBoxFromFilePath(fileListBox, strPathForCaptureFileBackup);
@@ -516,14 +516,14 @@ namespace CaptureFileManager
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void lbFetchCaptureFile_Popup(object sender, EventArgs e)
+        private void Form1_Load(object sender, EventArgs e)
         {
             // Wired to the form's Load event, which fires once, so the title gets the version and
             // DeleteItem is subscribed only once.
             this.Text += Properties.Resources.strEmptyString + ConfigurationManager.AppSettings[Properties.Resources.strMsgFileManagerUtilityVersion];
             // This is the only place the menu item gets its Click handler, so deleting through the
             // context menu works only after the form has loaded.
-            caTooDelet.Click += DeleteItem;
+            deleteMenuItem.Click += DeleteItem;
         }
 
         /*To rename selected list item and its file to the new name*/
@@ -757,11 +757,11 @@ namespace CaptureFileManager
                 fileName.Text = fileListBoxItemName;
                 enFlagForBoxToBeActive = FocusPane.FileListBox;
                 Deletebutton.Visible = true;
-                caTooDelet.Visible = true;
+                deleteMenuItem.Visible = true;
             }
             else
             {
-                caTooDelet.Visible = false;
+                deleteMenuItem.Visible = false;
             }
         }
 
@@ -778,7 +778,7 @@ namespace CaptureFileManager
             }
             else
             {
-                caTooDelet.Visible = false;
+                deleteMenuItem.Visible = false;
             }
         }
 
@@ -800,14 +800,14 @@ namespace CaptureFileManager
             {
                 string fileListBoxItemName = fileListBox.SelectedItem.ToString();
                 fileName.Text = fileListBoxItemName;
-                fileListBox.ContextMenuStrip = lbFetchCaptureFile;
-                caTooDelet.Enabled = true;
-                caTooDelet.Visible = true;
+                fileListBox.ContextMenuStrip = listContextMenu;
+                deleteMenuItem.Enabled = true;
+                deleteMenuItem.Visible = true;
 
             }
             else
             {
-                caTooDelet.Visible = false;
+                deleteMenuItem.Visible = false;
                 fileName.Clear();
                 Deletebutton.Visible = false;
             }
@@ -834,18 +834,18 @@ namespace CaptureFileManager
                 fileName.Text = fetchCaptureFileItemName;
                 // The shared context menu is also attached to the capture list here, but its
                 // delete item is disabled below.
-                fetchCaptureFileListBox.ContextMenuStrip = lbFetchCaptureFile;
-                caTooDelet.Visible = true;
+                fetchCaptureFileListBox.ContextMenuStrip = listContextMenu;
+                deleteMenuItem.Visible = true;
             }
             else
             {
-                caTooDelet.Visible = false;
+                deleteMenuItem.Visible = false;
                 fileName.Clear();
                 Deletebutton.Visible = false;
             }
             // The delete menu item is always disabled after a click on the capture list, so files
             // can be deleted only from the archive list.
-            caTooDelet.Enabled = false;
+            deleteMenuItem.Enabled = false;
         }
 
         /// <summary>

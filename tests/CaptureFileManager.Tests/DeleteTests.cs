@@ -38,7 +38,7 @@ namespace CaptureFileManager.Tests
                 setup.Archived("x.cap");
                 using (Form1 form = Open())
                 {
-                    var item = Get<ToolStripItem>(form, "caTooDelet");
+                    var item = Get<ToolStripItem>(form, "deleteMenuItem");
                     Raise(CaptureList(form), "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
                     Assert.False(item.Enabled);
                     Raise(ArchiveList(form), "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));

@@ -53,7 +53,7 @@ namespace CaptureFileManager.Tests
             {
                 File.WriteAllText(Path.Combine(setup.Captures, "b.cap"), "");
                 setup.Archived("x.cap");
-                Get<Button>(form, "Viewbutton").PerformClick();
+                Get<Button>(form, "reinitialisebtn").PerformClick();
                 Assert.Equal(2, CaptureList(form).Items.Count);
                 Assert.Equal(new[] { "x.cap" }, Items(ArchiveList(form)));
             }
