@@ -31,13 +31,13 @@ namespace CaptureFileManager
             this.archivebtn = new System.Windows.Forms.Button();
             this.rename = new System.Windows.Forms.Button();
             this.fileName = new System.Windows.Forms.TextBox();
-            this.selectintxt = new System.Windows.Forms.Label();
-            this.txtName = new System.Windows.Forms.TextBox();
-            this.labl1 = new System.Windows.Forms.Label();
+            this.lblSearchFile = new System.Windows.Forms.Label();
+            this.txtSearch = new System.Windows.Forms.TextBox();
+            this.lblSpecialCharacter = new System.Windows.Forms.Label();
             this.lCapture_files = new System.Windows.Forms.GroupBox();
             this.lArchive_files = new System.Windows.Forms.GroupBox();
             this.reinitialisebtn = new System.Windows.Forms.Button();
-            this.NoteonCapturfileconai = new System.Windows.Forms.Label();
+            this.lblCaptureFileNote = new System.Windows.Forms.Label();
             this.lArchive_files.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -144,32 +144,32 @@ namespace CaptureFileManager
             this.fileName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.fileName_KeyPress_1);
             this.fileName.Validated += new System.EventHandler(this.fileName_TextChanged_1);
             // 
-            // selectintxt
+            // lblSearchFile
             // 
-            this.selectintxt.AutoSize = true;
-            this.selectintxt.Location = new System.Drawing.Point(25, 22);
-            this.selectintxt.Name = "selectintxt";
-            this.selectintxt.Size = new System.Drawing.Size(63, 13);
-            this.selectintxt.TabIndex = 0;
-            this.selectintxt.Text = global::CaptureFileManager.Properties.Resources.strMsgSearchFileIntializeComponent;
+            this.lblSearchFile.AutoSize = true;
+            this.lblSearchFile.Location = new System.Drawing.Point(25, 22);
+            this.lblSearchFile.Name = "lblSearchFile";
+            this.lblSearchFile.Size = new System.Drawing.Size(63, 13);
+            this.lblSearchFile.TabIndex = 0;
+            this.lblSearchFile.Text = global::CaptureFileManager.Properties.Resources.strMsgSearchFileIntializeComponent;
             // 
-            // txtName
+            // txtSearch
             // 
-            this.txtName.Location = new System.Drawing.Point(85, 19);
-            this.txtName.Name = "txtName";
-            this.txtName.Size = new System.Drawing.Size(100, 20);
-            this.txtName.TabIndex = 0;
-            this.txtName.TextChanged += new System.EventHandler(this.txtName_TextChanged);
-            this.txtName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtName_KeyDown);
+            this.txtSearch.Location = new System.Drawing.Point(85, 19);
+            this.txtSearch.Name = "txtSearch";
+            this.txtSearch.Size = new System.Drawing.Size(100, 20);
+            this.txtSearch.TabIndex = 0;
+            this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
+            this.txtSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSearch_KeyDown);
             // 
-            // labl1
+            // lblSpecialCharacter
             // 
-            this.labl1.AutoSize = true;
-            this.labl1.ForeColor = System.Drawing.Color.FromArgb(192, 0, 0);
-            this.labl1.Location = new System.Drawing.Point(104, 499);
-            this.labl1.Name = "labl1";
-            this.labl1.Size = new System.Drawing.Size(0, 13);
-            this.labl1.TabIndex = 0;
+            this.lblSpecialCharacter.AutoSize = true;
+            this.lblSpecialCharacter.ForeColor = System.Drawing.Color.FromArgb(192, 0, 0);
+            this.lblSpecialCharacter.Location = new System.Drawing.Point(104, 499);
+            this.lblSpecialCharacter.Name = "lblSpecialCharacter";
+            this.lblSpecialCharacter.Size = new System.Drawing.Size(0, 13);
+            this.lblSpecialCharacter.TabIndex = 0;
             // 
             // lCapture_files
             // 
@@ -204,14 +204,14 @@ namespace CaptureFileManager
             this.reinitialisebtn.UseVisualStyleBackColor = true;
             this.reinitialisebtn.Click += new System.EventHandler(this.reinitialisebtn_Click);
             // 
-            // NoteonCapturfileconai
+            // lblCaptureFileNote
             // 
-            this.NoteonCapturfileconai.AutoSize = true;
-            this.NoteonCapturfileconai.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.NoteonCapturfileconai.Location = new System.Drawing.Point(25, 512);
-            this.NoteonCapturfileconai.Name = "NoteonCapturfileconai";
-            this.NoteonCapturfileconai.Size = new System.Drawing.Size(0, 15);
-            this.NoteonCapturfileconai.TabIndex = 0;
+            this.lblCaptureFileNote.AutoSize = true;
+            this.lblCaptureFileNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaptureFileNote.Location = new System.Drawing.Point(25, 512);
+            this.lblCaptureFileNote.Name = "lblCaptureFileNote";
+            this.lblCaptureFileNote.Size = new System.Drawing.Size(0, 15);
+            this.lblCaptureFileNote.TabIndex = 0;
             // 
             // Form1
             // 
@@ -221,14 +221,14 @@ namespace CaptureFileManager
             this.AutoSize = true;
             this.BackColor = System.Drawing.SystemColors.Control;
             this.ClientSize = new System.Drawing.Size(622, 552);
-            this.Controls.Add(this.NoteonCapturfileconai);
+            this.Controls.Add(this.lblCaptureFileNote);
             this.Controls.Add(this.reinitialisebtn);
             this.Controls.Add(this.archivebtn);
             this.Controls.Add(this.fileName);
-            this.Controls.Add(this.labl1);
+            this.Controls.Add(this.lblSpecialCharacter);
             this.Controls.Add(this.rename);
-            this.Controls.Add(this.txtName);
-            this.Controls.Add(this.selectintxt);
+            this.Controls.Add(this.txtSearch);
+            this.Controls.Add(this.lblSearchFile);
             this.Controls.Add(this.restorebtn);
             this.Controls.Add(this.fetchCaptureFileListBox);
             this.Controls.Add(this.lCapture_files);

@@ -36,14 +36,14 @@ namespace CaptureFileManager
         private System.Windows.Forms.Button restorebtn;
         private System.Windows.Forms.Button Deletebutton;
         private System.Windows.Forms.Button rename;
-        private System.Windows.Forms.TextBox txtName;
-        private System.Windows.Forms.Label selectintxt;
+        private System.Windows.Forms.TextBox txtSearch;
+        private System.Windows.Forms.Label lblSearchFile;
         private System.Windows.Forms.TextBox fileName;
-        private System.Windows.Forms.Label labl1;
+        private System.Windows.Forms.Label lblSpecialCharacter;
         private System.Windows.Forms.GroupBox lCapture_files;
         private System.Windows.Forms.GroupBox lArchive_files;
         private Button reinitialisebtn;
-        private Label NoteonCapturfileconai;
+        private Label lblCaptureFileNote;
         public Form1()
         {
             // If the XML is never read, this stays empty, and LoadListBoxFromFilePath then leaves
@@ -74,7 +74,7 @@ namespace CaptureFileManager
         {
             Deletebutton.Visible = false;
             fileName.Enabled = true;
-            labl1.Visible = false;
+            lblSpecialCharacter.Visible = false;
             // The flag is set before the empty-selection check, so the capture list counts as
             // active even when nothing is selected.
             enFlagForBoxToBeActive = FocusPane.FetchCaptureFile;
@@ -271,7 +271,7 @@ namespace CaptureFileManager
             fetchCaptureFileListBox.SelectedIndex = -1;
             // The lists are filled before base.OnLoad, so the Load handler,
             // Form1_Load, runs after both lists are populated.
-            NoteonCapturfileconai.Text = Properties.Resources.strMsgNoteonCaptureFileConnectionfromDesignatedFolder;
+            lblCaptureFileNote.Text = Properties.Resources.strMsgNoteonCaptureFileConnectionfromDesignatedFolder;
             LoadListBoxFromFilePath(fetchCaptureFileListBox, strRegPathForCaptureFile);
             LoadListBoxFromFilePath(fileListBox, strPathForCaptureFileBackup);
 
@@ -556,20 +556,20 @@ namespace CaptureFileManager
             fileListBox.SelectedItems.Clear();
 
             // To check textbox entered is not NULL
-            if (txtName.Text.Length > 0)
+            if (txtSearch.Text.Length > 0)
             {
                 //To select list items containing user input string even if it is part of the list item name
                 for (int i = fetchCaptureFileListBox.Items.Count - 1; i >= 0; i--)
                 {
                     // Case-insensitive substring match. For example, "err" selects both
                     // "Error1.cap" and "my_err.cap".
-                    if (fetchCaptureFileListBox.Items[i].ToString().ToLower().Contains(txtName.Text.ToLower()))
+                    if (fetchCaptureFileListBox.Items[i].ToString().ToLower().Contains(txtSearch.Text.ToLower()))
                         fetchCaptureFileListBox.SetSelected(i, true);
                 }
 
                 for (int i = fileListBox.Items.Count - 1; i >= 0; i--)
                 {
-                    if (fileListBox.Items[i].ToString().ToLower().Contains(txtName.Text.ToLower()))
+                    if (fileListBox.Items[i].ToString().ToLower().Contains(txtSearch.Text.ToLower()))
                         fileListBox.SetSelected(i, true);
                 }
             }
@@ -694,7 +694,7 @@ namespace CaptureFileManager
         /// <summary>
         /// Method handles text changed event of the search box and runs the search.
         /// </summary>
-        private void txtName_TextChanged(object sender, EventArgs e)
+        private void txtSearch_TextChanged(object sender, EventArgs e)
         {
             search();
         }
@@ -706,7 +706,7 @@ namespace CaptureFileManager
             {
                 // Char array defined for special characters not ALLOWED
                 char[] strSpecialChar = new char[] { '~', '!', '@', '#', '$', '%', '^', '&', '(', ')', '+', '-', '}', '{', ']', '[', '_', ',', '=', '\'', '\b', '.', ' ', '`' };
-                labl1.Visible = false;
+                lblSpecialCharacter.Visible = false;
 
                 // Letters, digits and Enter are always let through. Enter is handled by
                 // fileName_KeyDown to start a rename.
@@ -733,8 +733,8 @@ namespace CaptureFileManager
                     {
                         e.Handled = true;
                         // To print key enter/invalid input (special character)
-                        labl1.Text = Properties.Resources.strMsgSpecialCharacter + Properties.Resources.strEmptyString + e.KeyChar + Properties.Resources.strEmptyString + Properties.Resources.strMsgSpecialCharacterNotAllowed;
-                        labl1.Visible = true;
+                        lblSpecialCharacter.Text = Properties.Resources.strMsgSpecialCharacter + Properties.Resources.strEmptyString + e.KeyChar + Properties.Resources.strEmptyString + Properties.Resources.strMsgSpecialCharacterNotAllowed;
+                        lblSpecialCharacter.Visible = true;
                     }
                 }
             }
@@ -900,7 +900,7 @@ namespace CaptureFileManager
             }
         }
 
-        private void txtName_KeyDown(object sender, KeyEventArgs e)
+        private void txtSearch_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Enter)
             {

@@ -78,7 +78,7 @@ namespace CaptureFileManager.Tests
             {
                 Select(CaptureList(form), "a.cap");
                 TextBox name = Get<TextBox>(form, "fileName");
-                Label label = Get<Label>(form, "labl1");
+                Label label = Get<Label>(form, "lblSpecialCharacter");
                 var refused = new KeyPressEventArgs('*');
                 Raise(name, "OnKeyPress", refused);
                 Assert.True(refused.Handled);

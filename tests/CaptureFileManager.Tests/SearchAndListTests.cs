@@ -16,7 +16,7 @@ namespace CaptureFileManager.Tests
                 setup.Archived("my_err.cap", "x.cap");
                 using (Form1 form = Open())
                 {
-                    TextBox search = Get<TextBox>(form, "txtName");
+                    TextBox search = Get<TextBox>(form, "txtSearch");
                     search.Text = "ERR";
                     Assert.Equal(new[] { "Error1.cap" }, Selected(CaptureList(form)));
                     Assert.Equal(new[] { "my_err.cap" }, Selected(ArchiveList(form)));
