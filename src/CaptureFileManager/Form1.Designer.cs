@@ -128,7 +128,7 @@ namespace CaptureFileManager
             // when RENAME button is clicked 
             this.rename.Text = global::CaptureFileManager.Properties.Resources.strMsgReNameFileIntializeComponent;
             this.rename.UseVisualStyleBackColor = true;
-            this.rename.Click += new System.EventHandler(this.renamelblname_Click_1);
+            this.rename.Click += new System.EventHandler(this.rename_Click);
             // 
             // fileName
             // 

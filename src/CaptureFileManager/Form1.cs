@@ -82,10 +82,8 @@ namespace CaptureFileManager
             // To avoid -1 index out-of-range exception
             if (fetchCaptureFileListBox.SelectedItems.Count <= 0) return;
 
-            string strCfSelItemName = fetchCaptureFileListBox.SelectedItem.ToString();
-
             // To copy selected capture file item to text box control
-            fileName.Text = strCfSelItemName;
+            fileName.Text = fetchCaptureFileListBox.SelectedItem.ToString();
         }
 
         private void fileListBox_SelectedIndexChanged_1(object sender, EventArgs e)
@@ -95,10 +93,9 @@ namespace CaptureFileManager
             // To avoid -1 index out-of-range exception
             if (fileListBox.SelectedItems.Count <= 0) return;
             Deletebutton.Visible = true;
-            string strAfSelItemName = fileListBox.SelectedItem.ToString();
 
             // To copy selected backup/archive file item to text box control
-            fileName.Text = strAfSelItemName;
+            fileName.Text = fileListBox.SelectedItem.ToString();
         }
 
         /// <summary>
@@ -198,8 +195,7 @@ namespace CaptureFileManager
             {
                 // Get all selected items from fileListBox to a string[] array
                 string[] strSelect = new string[fileListBox.SelectedItems.Count];
-                for (int i = 0; i < fileListBox.SelectedItems.Count; i++)
-                    fileListBox.SelectedItems.CopyTo(strSelect, 0);
+                fileListBox.SelectedItems.CopyTo(strSelect, 0);
 
                 // Initialize string to create message pop-up
                 string strMsgDelete = null;
@@ -304,18 +300,17 @@ namespace CaptureFileManager
         /// To load all file in Capture File folder, inside listviewbox.
         /// </summary>
         /// <param name="fileListBoxName"></param>
-        /// <param name="strListBox"></param>
-        private void LoadListBoxFromFilePath(ListBox fileListBoxName, string strListBox)
+        /// <param name="strFolderPath"></param>
+        private void LoadListBoxFromFilePath(ListBox fileListBoxName, string strFolderPath)
         {
             // Windows matches "*.cap" without regard to case, so .CAP files are listed too. Only
             // names are stored, without their folder. A folder that is missing or not named leaves
             // the list empty.
-            if (!Directory.Exists(strListBox)) return;
-            DirectoryInfo dir = new DirectoryInfo(strListBox);
+            if (!Directory.Exists(strFolderPath)) return;
+            DirectoryInfo dir = new DirectoryInfo(strFolderPath);
             foreach (FileInfo NextFile in dir.GetFiles("*.cap"))
             {
-                String FileNames = NextFile.Name;
-                fileListBoxName.Items.Add(FileNames);
+                fileListBoxName.Items.Add(NextFile.Name);
             }
         }
 
@@ -493,13 +488,12 @@ namespace CaptureFileManager
                 {
                     XmlDocument doc = new XmlDocument();
                     doc.Load(strPathregfile);
-                    XmlNodeList nodelist = null;
-                    nodelist = doc.SelectNodes("properties/text");
+                    XmlNodeList nodelist = doc.SelectNodes("properties/text");
                     // Only the first properties/text node is used. Its strMsgValue attribute is
                     // the base for the archive folder and its strMsgPath attribute is the capture
                     // folder.
-                    strPathValue = nodelist[0].Attributes[Properties.Resources.strMsgValue].Value.ToString();
-                    strRegPathForCaptureFile = nodelist[0].Attributes[Properties.Resources.strMsgPath].Value.ToString();
+                    strPathValue = nodelist[0].Attributes[Properties.Resources.strMsgValue].Value;
+                    strRegPathForCaptureFile = nodelist[0].Attributes[Properties.Resources.strMsgPath].Value;
                 }
                 catch (Exception ex)
                 {
@@ -528,21 +522,17 @@ namespace CaptureFileManager
 
         /*To rename selected list item and its file to the new name*/
 
-        private void renamelblname_Click_1(object sender, EventArgs e)
+        private void rename_Click(object sender, EventArgs e)
         {
-            string strRenameSourcePath;
-
             // The flag is set by the click, mouse-down and selection handlers. Any value other
             // than FetchCaptureFile renames in the archive folder.
             if (enFlagForBoxToBeActive == FocusPane.FetchCaptureFile)
             {
-                strRenameSourcePath = strRegPathForCaptureFile;
-                RenameCaptureFile(strRenameSourcePath, fetchCaptureFileListBox);
+                RenameCaptureFile(strRegPathForCaptureFile, fetchCaptureFileListBox);
             }
             else
             {
-                strRenameSourcePath = strPathForCaptureFileBackup;
-                RenameCaptureFile(strRenameSourcePath, fileListBox);
+                RenameCaptureFile(strPathForCaptureFileBackup, fileListBox);
             }
         }
 
@@ -596,8 +586,6 @@ namespace CaptureFileManager
                 }
                 else if ((fileName.Text.EndsWith(".cap")) || (fileName.Text.EndsWith(".CAP")))      // Both upper case and lower case extensions checked
                 {
-                    string strDupName = "";
-                    string strExtendCase = "";
                     foreach (string strFileName in fileListBoxName.SelectedItems)
                     {
                         // If file is not present
@@ -611,8 +599,6 @@ namespace CaptureFileManager
 
                         // to extract index position of duplicate comparison nullified value if duplicate name is entered
                         int t3 = fileListBoxName.FindString(strChangedFileName);
-                        strDupName = strChangedFileName;
-                        strExtendCase = strFileName;
                         // A file of that name that is on disk but not yet listed is refused too, as
                         // File.Create below would empty it.
                         if (t3 != -1 || File.Exists(Path.Combine(strSourcePath, strChangedFileName)))
@@ -622,8 +608,8 @@ namespace CaptureFileManager
                             return;
                         }
 
-                        DialogResult result1 = MessageBox.Show(Properties.Resources.strMsgRenameNOTE + strExtendCase +
-                            Properties.Resources.strMsgRenameToInformation + strDupName + Properties.Resources.strMsgRenameToInformation3, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                        DialogResult result1 = MessageBox.Show(Properties.Resources.strMsgRenameNOTE + strFileName +
+                            Properties.Resources.strMsgRenameToInformation + strChangedFileName + Properties.Resources.strMsgRenameToInformation3, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                         if (result1 == System.Windows.Forms.DialogResult.No)
                         {
                             fileName.Text = strFileName;
@@ -753,8 +739,7 @@ namespace CaptureFileManager
             fetchCaptureFileListBox.ClearSelected();
             if (fileListBox.SelectedItems.Count > 0)
             {
-                string fileListBoxItemName = fileListBox.SelectedItem.ToString();
-                fileName.Text = fileListBoxItemName;
+                fileName.Text = fileListBox.SelectedItem.ToString();
                 enFlagForBoxToBeActive = FocusPane.FileListBox;
                 Deletebutton.Visible = true;
                 deleteMenuItem.Visible = true;
@@ -772,8 +757,7 @@ namespace CaptureFileManager
             fileListBox.ClearSelected();
             if (fetchCaptureFileListBox.SelectedItems.Count > 0)
             {
-                string fetchCaptureFileItemName = fetchCaptureFileListBox.SelectedItem.ToString();
-                fileName.Text = fetchCaptureFileItemName;
+                fileName.Text = fetchCaptureFileListBox.SelectedItem.ToString();
                 enFlagForBoxToBeActive = FocusPane.FetchCaptureFile;
             }
             else
@@ -798,8 +782,7 @@ namespace CaptureFileManager
             fetchCaptureFileListBox.ClearSelected();
             if (fileListBox.SelectedItems.Count > 0)
             {
-                string fileListBoxItemName = fileListBox.SelectedItem.ToString();
-                fileName.Text = fileListBoxItemName;
+                fileName.Text = fileListBox.SelectedItem.ToString();
                 fileListBox.ContextMenuStrip = listContextMenu;
                 deleteMenuItem.Enabled = true;
                 deleteMenuItem.Visible = true;
@@ -830,8 +813,7 @@ namespace CaptureFileManager
             fileListBox.ClearSelected();
             if (fetchCaptureFileListBox.SelectedItems.Count > 0)
             {
-                string fetchCaptureFileItemName = fetchCaptureFileListBox.SelectedItem.ToString();
-                fileName.Text = fetchCaptureFileItemName;
+                fileName.Text = fetchCaptureFileListBox.SelectedItem.ToString();
                 // The shared context menu is also attached to the capture list here, but its
                 // delete item is disabled below.
                 fetchCaptureFileListBox.ContextMenuStrip = listContextMenu;
@@ -916,17 +898,14 @@ namespace CaptureFileManager
             {
                 // Same dispatch as the Rename button. The active-pane flag picks the folder and
                 // the list.
-                string strRenamePath;
                 if (enFlagForBoxToBeActive == FocusPane.FetchCaptureFile)
                 {
                     //call rename for the selected capture file item
-                    strRenamePath = strRegPathForCaptureFile;
-                    RenameCaptureFile(strRenamePath, fetchCaptureFileListBox);
+                    RenameCaptureFile(strRegPathForCaptureFile, fetchCaptureFileListBox);
                 }
                 else
                 {
-                    strRenamePath = strPathForCaptureFileBackup;
-                    RenameCaptureFile(strRenamePath, fileListBox);
+                    RenameCaptureFile(strPathForCaptureFileBackup, fileListBox);
                 }
             }
         }
