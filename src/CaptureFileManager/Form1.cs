@@ -1,7 +1,6 @@
 namespace CaptureFileManager
 {
     using System;
-    using System.Collections.Generic;
     using System.IO;
     using System.Windows.Forms;
     using System.Xml;
@@ -598,19 +597,19 @@ namespace CaptureFileManager
                         }
 
                         // to extract index position of duplicate comparison nullified value if duplicate name is entered
-                        int t3 = fileListBoxName.FindString(strChangedFileName);
+                        int nDupIndex = fileListBoxName.FindString(strChangedFileName);
                         // A file of that name that is on disk but not yet listed is refused too, as
                         // File.Create below would empty it.
-                        if (t3 != -1 || File.Exists(Path.Combine(strSourcePath, strChangedFileName)))
+                        if (nDupIndex != -1 || File.Exists(Path.Combine(strSourcePath, strChangedFileName)))
                         {
                             MessageBox.Show(Properties.Resources.strMsgSameFileName + strChangedFileName + Properties.Resources.strMsgRenameFile, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             fileName.Text = strFileName;
                             return;
                         }
 
-                        DialogResult result1 = MessageBox.Show(Properties.Resources.strMsgRenameNOTE + strFileName +
+                        DialogResult renameResult = MessageBox.Show(Properties.Resources.strMsgRenameNOTE + strFileName +
                             Properties.Resources.strMsgRenameToInformation + strChangedFileName + Properties.Resources.strMsgRenameToInformation3, Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
-                        if (result1 == System.Windows.Forms.DialogResult.No)
+                        if (renameResult == System.Windows.Forms.DialogResult.No)
                         {
                             fileName.Text = strFileName;
                             return;
@@ -690,8 +689,8 @@ namespace CaptureFileManager
             // Function to check selected list item and print emptybox error
             if (fetchCaptureFileListBox.SelectedItems.Count > 0 || fileListBox.SelectedItems.Count > 0)
             {
-                // Char array defined for special characters not ALLOWED
-                char[] strSpecialChar = new char[] { '~', '!', '@', '#', '$', '%', '^', '&', '(', ')', '+', '-', '}', '{', ']', '[', '_', ',', '=', '\'', '\b', '.', ' ', '`' };
+                // Special characters that may be typed besides letters and digits
+                char[] allowedSpecialChars = new char[] { '~', '!', '@', '#', '$', '%', '^', '&', '(', ')', '+', '-', '}', '{', ']', '[', '_', ',', '=', '\'', '\b', '.', ' ', '`' };
                 lblSpecialCharacter.Visible = false;
 
                 // Letters, digits and Enter are always let through. Enter is handled by
@@ -699,23 +698,23 @@ namespace CaptureFileManager
                 if (!char.IsDigit(e.KeyChar) && !char.IsLetter(e.KeyChar) && e.KeyChar != '\r')
                 {
                     int it;
-                    int coutIndt = 0;
-                    // The list holds the characters that are let through. coutIndt reaches the
+                    int nMismatchCount = 0;
+                    // The list holds the characters that are let through. nMismatchCount reaches the
                     // array length, 24, only when the key matches none of them. For example, '*'
                     // gives 24 and is blocked, while '-' gives 23 - 1 = 22 and is typed.
-                    for (it = 0; it < strSpecialChar.Length; it++)
+                    for (it = 0; it < allowedSpecialChars.Length; it++)
                     {
-                        if (e.KeyChar != strSpecialChar[it])
+                        if (e.KeyChar != allowedSpecialChars[it])
                         {
-                            coutIndt++;
+                            nMismatchCount++;
                         }
                         else
                         {
-                            coutIndt--;
+                            nMismatchCount--;
                         }
                     }
 
-                    if (coutIndt == strSpecialChar.Length)
+                    if (nMismatchCount == allowedSpecialChars.Length)
                     {
                         e.Handled = true;
                         // To print key enter/invalid input (special character)

@@ -22,7 +22,7 @@ namespace DelegateBinding
 				// plus 0x06000000.
 				MethodInfo method = (MethodInfo)module.ResolveMethod(fieldInfo.MetadataToken + 100663296);
 				// SetValue with a null target works only for static fields.
-				fieldInfo.SetValue(null, (MulticastDelegate)Delegate.CreateDelegate(type, method));
+				fieldInfo.SetValue(null, Delegate.CreateDelegate(type, method));
 			}
 		}
 

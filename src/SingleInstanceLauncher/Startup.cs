@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using System.CodeDom.Compiler;
-using System.Runtime.CompilerServices;
-using CaptureFileManager.Properties;
 
 namespace SingleInstanceLauncher
 {
@@ -12,11 +9,11 @@ namespace SingleInstanceLauncher
 		[STAThread]
 		static void Main()
 		{
-			bool flag = default(bool);
-			// flag comes back false when another process already owns this named mutex, so only
+			bool createdNew;
+			// createdNew comes back false when another process already owns this named mutex, so only
 			// the first launch continues.
-			Mutex mutex = new Mutex(true, StringResolver.StringLookup.SKEKLegEfD(1122), out flag);
-			if (!flag)
+			Mutex mutex = new Mutex(true, StringResolver.StringLookup.SKEKLegEfD(1122), out createdNew);
+			if (!createdNew)
 			{
 				MessageBox.Show(CaptureFileManager.Properties.Resources.strMsgInstanceAlreadyRunning, CaptureFileManager.Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
