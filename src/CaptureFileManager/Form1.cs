@@ -393,7 +393,7 @@ namespace CaptureFileManager
                             // File.Move throws when the target already exists.
                             if (System.Windows.Forms.MessageBox.Show(Properties.Resources.strMsgFile + stritem + Properties.Resources.strMsgFilePresent,
                                 Properties.Resources.strMsgCaptureFileManager, MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == System.Windows.Forms.DialogResult.OK)
-                            {   // To copy and override the source selected file in destination folder
+                            {   // To move the selected file over the one in the destination folder
                                 File.Delete(strDestFile);
                                 File.Move(strSrcFile, strDestFile);
                             }
@@ -751,7 +751,7 @@ namespace CaptureFileManager
 
         private void fetchCaptureFileListBox_Click_1(object sender, EventArgs e)
         {
-            // Clearing the archive selection keeps rename and copy working only on the capture
+            // Clearing the archive selection keeps rename and move working only on the capture
             // folder.
             fileListBox.ClearSelected();
             if (fetchCaptureFileListBox.SelectedItems.Count > 0)
